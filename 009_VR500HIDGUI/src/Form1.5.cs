@@ -1,4 +1,5 @@
 #region INCLUDES
+using System;
 using System.Windows.Forms;
 using System.Net.Sockets;
 using UsbLibrary;
@@ -10,6 +11,12 @@ namespace VR500_HID_GUI
 {
     public partial class Form1
     {
-
+        // PLACEHOLDERS (to be replaced): configuration tab members
+        void SubscribeConfig() { }
+        void ReadConfig() { }
+        private void btnReloadOTPdata_Click(object sender, EventArgs e) { }
+        private void btnTBBloadCFG_Click(object sender, EventArgs e) { }
+        private void btnTBBmode_Click(object sender, EventArgs e) { }
+        private void btnTBBsaveCFG_Click(object sender, EventArgs e) { }
     }
 }
