@@ -2555,7 +2555,7 @@ namespace PF0100_Functional {
 
         // hsbFSW Scroll Event
         private void hsbFSW_Scroll(object sender, ScrollEventArgs e) {
-            _FSW = Convert.ToByte(hsbFSW.Value + 1);
+            _FSW = Convert.ToByte(hsbFSW.Value);
             // The label comes from FSW at the bar index, the same table the PSConfig setter uses
             // to position this bar.
             lblFSW.Text = FSW[hsbFSW.Value] + " MHz";
