@@ -48,7 +48,11 @@ namespace VR500.Tests {
         }
 
         public static void Click(Control target) {
-            target.GetType().GetMethod("OnClick", ANY, null, new[] { typeof(EventArgs) }, null).Invoke(target, new object[] { EventArgs.Empty });
+            if (target is Button) {
+                ((Button)target).PerformClick();
+            } else {
+                target.GetType().GetMethod("OnClick", ANY, null, new[] { typeof(EventArgs) }, null).Invoke(target, new object[] { EventArgs.Empty });
+            }
             Application.DoEvents();
         }
 

@@ -47,7 +47,7 @@ namespace VR500_HID_GUI
         private void usbHidPort1_OnSpecifiedDeviceRemoved(object sender, EventArgs e)
         {
             lblVID.Text = lblPID.Text = lblTarget.Text = lblDeviceType.Text = "";
-            chbxEnableTarget.Checked = false;
+            chbxEnableTarget.Checked = gbxI2Ccomm.Enabled = tabMain.Enabled = false;
             UpdateLog("No evaluation board found");
         }
 
@@ -181,6 +181,7 @@ namespace VR500_HID_GUI
                 chbxEnableTarget.Checked = false;
                 lblTarget.Text = lblDeviceType.Text = "";
             }
+            gbxI2Ccomm.Enabled = tabMain.Enabled = chbxEnableTarget.Checked;
         }
 
         private void tabMain_SelectedIndexChanged(object sender, EventArgs e)
