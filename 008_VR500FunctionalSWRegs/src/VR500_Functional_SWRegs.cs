@@ -1147,7 +1147,7 @@ namespace VR500_Functional_SWRegs
 
         /// <summary>
         /// Maps a register address to the matching setter. Four blocks of six addresses, 0x2E-0x32
-        /// with 0x83, 0x35-0x39 with 0x84, 0x43-0x47 with 0x86 and 0x4A-0x4E with 0x87, each cover
+        /// with 0x83, 0x35-0x39 with 0x84, 0x3C-0x40 with 0x85 and 0x4A-0x4E with 0x87, each cover
         /// output, standby and OFF voltage, mode, config and power segment. Every block is accepted
         /// whatever Supply_Name is, and decoding still follows Supply_Name. Unlisted addresses are
         /// ignored.
@@ -1205,28 +1205,28 @@ namespace VR500_Functional_SWRegs
                     PwrSeg = Data;
                     break;
 
-                case 0x43:          // VOUT write
+                case 0x3C:          // VOUT write
                     if ((Data & 0x40) > 0)
                         Voltage_Range = true;
                     Vout = Data;
                     break;
-                case 0x44:          // VSTBY write
+                case 0x3D:          // VSTBY write
                     if ((Data & 0x40) > 0)
                         Voltage_Range = true;
                     VStby = Data;
                     break;
-                case 0x45:          // VOFF write
+                case 0x3E:          // VOFF write
                     if ((Data & 0x40) > 0)
                         Voltage_Range = true;
                     VOff = Data;
                     break;
-                case 0x46:          // PSMODE write
+                case 0x3F:          // PSMODE write
                     PSMode = Data;
                     break;
-                case 0x47:          // PSCONFIG write
+                case 0x40:          // PSCONFIG write
                     PSConfig = Data;
                     break;
-                case 0x86:          // PWRSEG write
+                case 0x85:          // PWRSEG write
                     PwrSeg = Data;
                     break;
 
@@ -2670,12 +2670,12 @@ namespace VR500_Functional_SWRegs
         }
 
         /// <summary>
-        /// Stores a value in _FSW and shows the FSW entry at the scroll position; like DVS, the
+        /// The scroll index is the frequency code, stored in _FSW; like DVS, the
         /// config byte is rebuilt only on the next PSConfig read or ILIM change.
         /// </summary>
         private void hsbFSW_Scroll(object sender, ScrollEventArgs e)
         {
-            _FSW = Convert.ToByte(hsbFSW.Value + 1);
+            _FSW = Convert.ToByte(hsbFSW.Value);
             lblFSW.Text = FSW[hsbFSW.Value] + " MHz";
 
             Update_Register |= UPDATE_FSW;
