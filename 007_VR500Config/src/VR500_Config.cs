@@ -200,6 +200,7 @@ namespace VR500_Config
         public VR500_Config()
         {
             InitializeComponent();
+            hsbLDO1vset.Maximum = hsbLDO2vset.Maximum = hsbLDO3vset.Maximum = hsbLDO4vset.Maximum = hsbLDO5vset.Maximum = 15;   // codes 0-15
             DrawConnections();
 
             Base_Color = Color.Gainsboro;
@@ -693,9 +694,9 @@ namespace VR500_Config
                     hsbSW2vset.Visible = true;
                     if (SW2_VRange)
                     {
-                        hsbSW2vset.Minimum = 9;
-                        hsbSW2vset.Maximum = 63;
-                        hsbSW2vset.Value = VoltsSW24RHIndex(SW24RHByte2Volts(SW2_OTP_Vout));
+                        hsbSW2vset.Minimum = 0;
+                        hsbSW2vset.Maximum = 50;
+                        hsbSW2vset.Value = VoltsSW24RHIndex(SW24RHByte2Volts((byte)(SW2_OTP_Vout & 0x3F)));
                     }
                     else
                     {
@@ -711,9 +712,9 @@ namespace VR500_Config
                     hsbSW3vset.Visible = true;
                     if (SW3_VRange)
                     {
-                        hsbSW3vset.Minimum = 9;
-                        hsbSW3vset.Maximum = 63;
-                        hsbSW3vset.Value = VoltsSW24RHIndex(SW24RHByte2Volts(SW3_OTP_Vout));
+                        hsbSW3vset.Minimum = 0;
+                        hsbSW3vset.Maximum = 50;
+                        hsbSW3vset.Value = VoltsSW24RHIndex(SW24RHByte2Volts((byte)(SW3_OTP_Vout & 0x3F)));
                     }
                     else
                     {
@@ -3454,7 +3455,7 @@ namespace VR500_Config
         {
             if (SW2_VRange)
             {
-                SW2_OTP_Vout = SW24RHVolts2Byte(VR_SW24RangeHigh[hsbSW2vset.Value]);
+                SW2_OTP_Vout = (byte)(SW24RHVolts2Byte(VR_SW24RangeHigh[hsbSW2vset.Value]) | 0x40);
                 lblSW2vout.Text = VR_SW24RangeHigh[hsbSW2vset.Value] + " V";
             }
             else
@@ -3471,7 +3472,7 @@ namespace VR500_Config
         {
             if (SW3_VRange)
             {
-                SW3_OTP_Vout = SW24RHVolts2Byte(VR_SW24RangeHigh[hsbSW3vset.Value]);
+                SW3_OTP_Vout = (byte)(SW24RHVolts2Byte(VR_SW24RangeHigh[hsbSW3vset.Value]) | 0x40);
                 lblSW3vout.Text = VR_SW24RangeHigh[hsbSW3vset.Value] + " V";
             }
             else
