@@ -1071,7 +1071,7 @@ namespace VR500_HID_GUI
         #region cbxSWmode_SelectedIndexChanged (PRIVATE)
         private void cbxSWmode_SelectedIndexChanged(object sender, EventArgs e)
         {
-            Form1.ScriptCommand = (cbxSupplies.Text + ":MODE:" + cbxSWmode.Text + Environment.NewLine);
+            Form1.ScriptCommand = (cbxSupplies.Text + ":MODE_NORM:" + cbxSWmode.Text + Environment.NewLine);
             this.DialogResult = DialogResult.OK;
             this.Close();
         }
@@ -1221,7 +1221,7 @@ namespace VR500_HID_GUI
         #region cbxLINvout_SelectedIndexChanged (PRIVATE)
         private void cbxLINvout_SelectedIndexChanged(object sender, EventArgs e)
         {
-            Form1.ScriptCommand = (cbxLINsupplies.Text + ":VOUT:" + cbxLINvout.Text + Environment.NewLine);
+            Form1.ScriptCommand = (cbxLINsupplies.Text + (cbxLINsupplies.Text == "REFOUT" ? ":" : ":VOUT:") + cbxLINvout.Text + Environment.NewLine);
             this.DialogResult = DialogResult.OK;
             this.Close();
         }

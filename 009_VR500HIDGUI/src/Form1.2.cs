@@ -151,13 +151,19 @@ namespace VR500_HID_GUI
             SaveLines(lbxLog);
         }
 
+        // Asks the user for a text file: its name, or null when cancelled
+        static string AskFile(FileDialog dialog)
+        {
+            dialog.Filter = "Text files (*.txt)|*.txt|All files (*.*)|*.*";
+            return dialog.ShowDialog() == DialogResult.OK ? dialog.FileName : null;
+        }
+
         // Writes the lines of a log to a text file that the user picks.
         void SaveLines(ListBox log)
         {
-            SaveFileDialog dialog = new SaveFileDialog();
-            dialog.Filter = "Text files (*.txt)|*.txt|All files (*.*)|*.*";
-            if (dialog.ShowDialog() != DialogResult.OK) return;
-            using (StreamWriter writer = new StreamWriter(dialog.FileName))
+            string file = AskFile(new SaveFileDialog());
+            if (file == null) return;
+            using (StreamWriter writer = new StreamWriter(file))
                 foreach (object line in log.Items) writer.WriteLine(line);
         }
 

@@ -1,5 +1,6 @@
 #region INCLUDES
 using System;
+using System.IO;
 using System.Windows.Forms;
 using System.Net.Sockets;
 using UsbLibrary;
@@ -11,54 +12,133 @@ namespace VR500_HID_GUI
 {
     public partial class Form1 : Form
     {
-        // PLACEHOLDERS (to be replaced): script editor members
+        #region VARIABLES_SCRIPT
+        // Script run state (btnScriptRun_Click)
+        bool SCRIPT_CONTINUE = false;       // set by Continue: ends a PAUSE
+        bool LAST_TEST_RESULT = false;
+        bool TEST_RESULT_BOOLEAN = false;
+        double TEST_RESULT_DOUBLE = 0.00;
+        int STEP_DELAY;                     // msec after each script line
+        string _fileName = "";              // script file, shown in the header of a run
+
+        // Script line that the Commands dialog hands back on OK
         public static string ScriptCommand;
-        public bool SW2VRange { get { return false; } }
-        public bool SW3VRange { get { return false; } }
-        public bool SW4VRange { get { return false; } }
-        bool SCRIPT_CONTINUE, LAST_TEST_RESULT, TEST_RESULT_BOOLEAN;
-        double TEST_RESULT_DOUBLE;
-        int STEP_DELAY;
-        string _fileName;
-        public void UpdateScriptLog(string text) { }
-        public void MyMarshaltoScriptLog(string text) { }
-        private void ScriptLog_DrawItem(object sender, DrawItemEventArgs e) { }
-        private void btnClearScriptLog_Click(object sender, EventArgs e) { }
-        private void btnCommands_Click(object sender, EventArgs e) { }
-        private void btnInsertSeparator_Click(object sender, EventArgs e) { }
-        private void btnSaveScriptLog_Click(object sender, EventArgs e) { }
-        private void btnScriptClear_Click(object sender, EventArgs e) { }
-        private void btnScriptContinue_Click(object sender, EventArgs e) { }
-        private void btnScriptLoad_Click(object sender, EventArgs e) { }
-        private void btnScriptSave_Click(object sender, EventArgs e) { }
-        public byte SW1Volts2Byte(string s) { return 0; }
-        public byte SW24RLVolts2Byte(string s) { return 0; }
-        public byte SW24RHVolts2Byte(string s) { return 0; }
-        public byte L1Volts2Byte(string s) { return 0; }
-        public byte L25Volts2Byte(string s) { return 0; }
-        public byte Mode2Byte(string s) { return 0; }
-        public string SW1Byte2Volts(byte b) { return ""; }
-        public string SW24RLByte2Volts(byte b) { return ""; }
-        public string SW24RHByte2Volts(byte b) { return ""; }
-        public string SW3RLByte2strVTT(byte b) { return ""; }
-        public string SW3RHByte2strVTT(byte b) { return ""; }
-        public string Byte2Mode(byte b) { return ""; }
-        public string Mode2MNorm(byte b) { return ""; }
-        public string Mode2MStby(byte b) { return ""; }
-        public string Mode2OMODE(byte b) { return ""; }
-        public string Config2Fsw(byte b) { return ""; }
-        public string Config2Phase(byte b) { return ""; }
-        public string Config2DVS(byte b) { return ""; }
-        public string OTPConfig2FSW(byte b) { return ""; }
-        public string OTPVTT(byte b) { return ""; }
-        public string VGENenable(byte b) { return ""; }
-        public string VGENstby(byte b) { return ""; }
-        public string VGENlowpwr(byte b) { return ""; }
-        public string L1Byte2Volts(byte b) { return ""; }
-        public string L25Byte2Volts(byte b) { return ""; }
-        public string OTPConfig2SWConfig(string supply, byte b) { return ""; }
-        public int Fsw2Byte(string s) { return 0; }
-        public int Phase2Byte(string s) { return 0; }
-        public int DVS2Byte(string s) { return 0; }
+
+        // High voltage range of SW2, SW3, SW4 (OTP b6 of 0xAC, 0xB0, 0xB8): static, because the
+        // Commands dialog reads them from a new Form1
+        static bool _SW2VRange, _SW3VRange, _SW4VRange;
+
+        const string SCRIPT_SEPARATOR = "//-----------------------------------------------------------------------------";
+        #endregion
+
+        public bool SW2VRange
+        {
+            get { return _SW2VRange; }
+        }
+
+        public bool SW3VRange
+        {
+            get { return _SW3VRange; }
+        }
+
+        public bool SW4VRange
+        {
+            get { return _SW4VRange; }
+        }
+
+        // Reads the SW2-SW4 voltage ranges of the device for the Commands dialog
+        void ReadSWVRanges()
+        {
+            _SW2VRange = (Get_VR500_OTP(I2CAddress, 0xAC) & 0x40) > 0;
+            _SW3VRange = (Get_VR500_OTP(I2CAddress, 0xB0) & 0x40) > 0;
+            _SW4VRange = (Get_VR500_OTP(I2CAddress, 0xB8) & 0x40) > 0;
+        }
+
+        #region Script Log
+        public void UpdateScriptLog(string text)
+        {
+            ScriptLog.Items.Add(text);
+            ScriptLog.TopIndex = ScriptLog.Items.Count - 1;
+            ScriptLog.Refresh();
+        }
+
+        public void MyMarshaltoScriptLog(string text)
+        {
+            Invoke(new Action<string>(UpdateScriptLog), text);
+        }
+
+        private void ScriptLog_DrawItem(object sender, DrawItemEventArgs e)
+        {
+            lbxLog_DrawItem(sender, e);
+        }
+
+        private void btnSaveScriptLog_Click(object sender, EventArgs e)
+        {
+            SaveLines(ScriptLog);
+        }
+
+        private void btnClearScriptLog_Click(object sender, EventArgs e)
+        {
+            ScriptLog.Items.Clear();
+        }
+        #endregion
+
+        #region Script Editor
+        private void btnScriptLoad_Click(object sender, EventArgs e)
+        {
+            string file = AskFile(new OpenFileDialog());
+            if (file != null) LoadScript(file);
+        }
+
+        private void btnScriptSave_Click(object sender, EventArgs e)
+        {
+            string file = AskFile(new SaveFileDialog());
+            if (file != null) SaveScript(file);
+        }
+
+        void LoadScript(string file)
+        {
+            tbxScript.Text = File.ReadAllText(file);
+            _fileName = lblScriptFileName.Text = file;
+        }
+
+        void SaveScript(string file)
+        {
+            File.WriteAllText(file, tbxScript.Text);
+            _fileName = lblScriptFileName.Text = file;
+        }
+
+        private void btnScriptClear_Click(object sender, EventArgs e)
+        {
+            tbxScript.Clear();
+            _fileName = lblScriptFileName.Text = "";
+        }
+
+        private void btnInsertSeparator_Click(object sender, EventArgs e)
+        {
+            InsertInScript(SCRIPT_SEPARATOR + Environment.NewLine);
+        }
+
+        private void btnCommands_Click(object sender, EventArgs e)
+        {
+            ReadSWVRanges();
+            using (Commands commands = new Commands())
+            {
+                if (commands.ShowDialog() == DialogResult.OK) InsertInScript(ScriptCommand);
+            }
+        }
+
+        // Puts text into the script at the caret
+        void InsertInScript(string text)
+        {
+            tbxScript.SelectedText = text;
+        }
+
+        private void btnScriptContinue_Click(object sender, EventArgs e)
+        {
+            SCRIPT_CONTINUE = true;
+            btnScriptContinue.Visible = false;
+        }
+        #endregion
     }
 }

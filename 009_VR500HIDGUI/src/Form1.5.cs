@@ -77,16 +77,14 @@ namespace VR500_HID_GUI
 
         private void btnTBBsaveCFG_Click(object sender, EventArgs e)
         {
-            SaveFileDialog dialog = new SaveFileDialog();
-            dialog.Filter = "Text files (*.txt)|*.txt|All files (*.*)|*.*";
-            if (dialog.ShowDialog() == DialogResult.OK) SaveConfig(dialog.FileName);
+            string file = AskFile(new SaveFileDialog());
+            if (file != null) SaveConfig(file);
         }
 
         private void btnTBBloadCFG_Click(object sender, EventArgs e)
         {
-            OpenFileDialog dialog = new OpenFileDialog();
-            dialog.Filter = "Text files (*.txt)|*.txt|All files (*.*)|*.*";
-            if (dialog.ShowDialog() == DialogResult.OK) LoadConfig(dialog.FileName);
+            string file = AskFile(new OpenFileDialog());
+            if (file != null) LoadConfig(file);
         }
 
         // Writes the OTP registers as the device holds them, one a line: address and value in hex, "0xA8 0x1C"

@@ -56,13 +56,13 @@ namespace VR500_HID_GUI
                                 case "MODE_NORM":
                                     string shit_A = (sections[2].TrimEnd() + Byte2Mode(Get_VR500(I2CAddress, 49)).Substring(3, 4));
                                     Send_VR500(I2CAddress, 49, Mode2Byte(shit_A));
-                                    MyMarshalToPF0100(49, Mode2Byte(sections[2].TrimEnd()));
+                                    MyMarshalToPF0100(49, Mode2Byte(shit_A));
                                     UpdateScriptLog("SW1 Mode Normal SET to " + sections[2].TrimEnd());
                                     break;
                                 case "MODE_STBY":
                                     string shit_B = (Byte2Mode(Get_VR500(I2CAddress, 49)).Substring(0, 4) + sections[2].TrimEnd());
                                     Send_VR500(I2CAddress, 49, Mode2Byte(shit_B));
-                                    MyMarshalToPF0100(49, Mode2Byte(sections[2].TrimEnd()));
+                                    MyMarshalToPF0100(49, Mode2Byte(shit_B));
                                     UpdateScriptLog("SW1 Mode Standby SET to " + sections[2].TrimEnd());
                                     break;
                                 case "OMODE":
@@ -183,13 +183,13 @@ namespace VR500_HID_GUI
                                 case "MODE_NORM":
                                     string shit_A = (sections[2].TrimEnd() + Byte2Mode(Get_VR500(I2CAddress, 56)).Substring(3, 4));
                                     Send_VR500(I2CAddress, 56, Mode2Byte(shit_A));
-                                    MyMarshalToPF0100(56, Mode2Byte(sections[2].TrimEnd()));
+                                    MyMarshalToPF0100(56, Mode2Byte(shit_A));
                                     UpdateScriptLog("SW2 Mode Normal SET to " + sections[2].TrimEnd());
                                     break;
                                 case "MODE_STBY":
                                     string shit_B = (Byte2Mode(Get_VR500(I2CAddress, 56)).Substring(0, 4) + sections[2].TrimEnd());
                                     Send_VR500(I2CAddress, 56, Mode2Byte(shit_B));
-                                    MyMarshalToPF0100(56, Mode2Byte(sections[2].TrimEnd()));
+                                    MyMarshalToPF0100(56, Mode2Byte(shit_B));
                                     UpdateScriptLog("SW2 Mode Standby SET to " + sections[2].TrimEnd());
                                     break;
                                 case "OMODE":
@@ -305,13 +305,13 @@ namespace VR500_HID_GUI
                                 case "MODE_NORM":
                                     string shit_A = (sections[2].TrimEnd() + Byte2Mode(Get_VR500(I2CAddress, 63)).Substring(3, 4));
                                     Send_VR500(I2CAddress, 63, Mode2Byte(shit_A));
-                                    MyMarshalToPF0100(63, Mode2Byte(sections[2].TrimEnd()));
+                                    MyMarshalToPF0100(63, Mode2Byte(shit_A));
                                     UpdateScriptLog("SW3 Mode Normal SET to " + sections[2].TrimEnd());
                                     break;
                                 case "MODE_STBY":
                                     string shit_B = (Byte2Mode(Get_VR500(I2CAddress, 63)).Substring(0, 4) + sections[2].TrimEnd());
                                     Send_VR500(I2CAddress, 63, Mode2Byte(shit_B));
-                                    MyMarshalToPF0100(63, Mode2Byte(sections[2].TrimEnd()));
+                                    MyMarshalToPF0100(63, Mode2Byte(shit_B));
                                     UpdateScriptLog("SW3 Mode Standby SET to " + sections[2].TrimEnd());
                                     break;
                                 case "OMODE":
@@ -442,13 +442,13 @@ namespace VR500_HID_GUI
                                 case "MODE_NORM":
                                     string shit_A = (sections[2].TrimEnd() + Byte2Mode(Get_VR500(I2CAddress, 77)).Substring(3, 4));
                                     Send_VR500(I2CAddress, 77, Mode2Byte(shit_A));
-                                    MyMarshalToPF0100(77, Mode2Byte(sections[2].TrimEnd()));
+                                    MyMarshalToPF0100(77, Mode2Byte(shit_A));
                                     UpdateScriptLog("SW4 Mode Normal SET to " + sections[2].TrimEnd());
                                     break;
                                 case "MODE_STBY":
                                     string shit_B = (Byte2Mode(Get_VR500(I2CAddress, 77)).Substring(0, 4) + sections[2].TrimEnd());
                                     Send_VR500(I2CAddress, 77, Mode2Byte(shit_B));
-                                    MyMarshalToPF0100(77, Mode2Byte(sections[2].TrimEnd()));
+                                    MyMarshalToPF0100(77, Mode2Byte(shit_B));
                                     UpdateScriptLog("SW4 Mode Standby SET to " + sections[2].TrimEnd());
                                     break;
                                 case "OMODE":
@@ -1354,7 +1354,7 @@ namespace VR500_HID_GUI
                                     switch (sections[2].TrimEnd())
                                     {
                                         case "VOUT":
-                                            DataDestination = 1; // 0=R3.3; 1=VUSB; 2=CL1; 3=VPGM; 5=USB_RND_CODE; 
+                                            DataDestination = 3; // 0=R3.3; 1=VUSB; 2=CL1; 3=VPGM; 5=USB_RND_CODE; 
                                             Send_Target(16, 3, 0, 0, 0, 0); // Gets VPGM1
                                             break;
                                     }
