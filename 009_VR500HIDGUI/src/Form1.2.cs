@@ -31,7 +31,7 @@ namespace VR500_HID_GUI
 
         private void Form1_Load(object sender, EventArgs e)
         {
-            lblVersion.Text = "Version " + Application.ProductVersion;
+            lblVersion.Text = "Version " + GetType().Assembly.GetName().Version.ToString(2);
             STEP_DELAY = 10;
             I2CAddress = Convert.ToByte(lblI2CDeviceAddress.Text, 16);
             usbHidPort1.CheckDevicePresent();
