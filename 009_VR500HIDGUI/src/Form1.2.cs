@@ -110,10 +110,24 @@ namespace VR500_HID_GUI
 
         public byte Get_VR500_OTP(byte addr, byte reg)
         {
-            Send_VR500(addr, PAGE_REGADDR, 1);
+            return Get_VR500_Page(addr, 1, reg);
+        }
+
+        // Reads a register of another page, then selects page 0 again
+        byte Get_VR500_Page(byte addr, byte page, byte reg)
+        {
+            Send_VR500(addr, PAGE_REGADDR, page);
             byte data = Get_VR500(addr, reg);
             Send_VR500(addr, PAGE_REGADDR, 0);
             return data;
+        }
+
+        // Writes a register of another page, then selects page 0 again
+        void Send_VR500_Page(byte addr, byte page, byte reg, byte data)
+        {
+            Send_VR500(addr, PAGE_REGADDR, page);
+            Send_VR500(addr, reg, data);
+            Send_VR500(addr, PAGE_REGADDR, 0);
         }
 
         public double Measure(int channel)
@@ -223,9 +237,7 @@ namespace VR500_HID_GUI
         private void btnI2CByteRead_Click(object sender, EventArgs e)
         {
             byte reg = Convert.ToByte(tbxI2CRReg.Text, 16);
-            Send_VR500(I2CAddress, PAGE_REGADDR, I2CPage);
-            byte data = Get_VR500(I2CAddress, reg);
-            Send_VR500(I2CAddress, PAGE_REGADDR, 0);
+            byte data = Get_VR500_Page(I2CAddress, I2CPage, reg);
             lblI2CRead.Text = "0x" + data.ToString("X2");
             UpdateLog("I2C READ P" + I2CPage + ": REG[0x" + reg.ToString("X2") + "] = 0x" + data.ToString("X2"));
         }
@@ -234,9 +246,7 @@ namespace VR500_HID_GUI
         {
             byte reg = Convert.ToByte(tbxI2CWReg.Text, 16);
             byte data = Convert.ToByte(tbxI2CWData.Text, 16);
-            Send_VR500(I2CAddress, PAGE_REGADDR, I2CPage);
-            Send_VR500(I2CAddress, reg, data);
-            Send_VR500(I2CAddress, PAGE_REGADDR, 0);
+            Send_VR500_Page(I2CAddress, I2CPage, reg, data);
             UpdateLog("I2C WRITE P" + I2CPage + ": REG[0x" + reg.ToString("X2") + "] = 0x" + data.ToString("X2"));
         }
 

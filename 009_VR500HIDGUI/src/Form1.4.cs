@@ -151,9 +151,7 @@ namespace VR500_HID_GUI
                 panel.Register_Write((byte)(SW_REG[n] + i), (byte)((Get_VR500(I2CAddress, (byte)(SW_REG[volts] + i)) & 0xBF) | range));
             for (int i = 3; i < 5; i++)
                 panel.Register_Write((byte)(SW_REG[n] + i), Get_VR500(I2CAddress, (byte)(SW_REG[n] + i)));
-            Send_VR500(I2CAddress, PAGE_REGADDR, 2);
-            panel.Register_Write(SW_PWRSEG[n], Get_VR500(I2CAddress, SW_PWRSEG[n]));
-            Send_VR500(I2CAddress, PAGE_REGADDR, 0);
+            panel.Register_Write(SW_PWRSEG[n], Get_VR500_Page(I2CAddress, 2, SW_PWRSEG[n]));
             panel.Update_Register = 0;
         }
 
@@ -167,12 +165,7 @@ namespace VR500_HID_GUI
             if ((pending & SW_VOFF) > 0) Send_VR500(I2CAddress, (byte)(SW_REG[n] + 2), panel.VOff);
             if ((pending & SW_MODE) > 0) Send_VR500(I2CAddress, (byte)(SW_REG[n] + 3), panel.PSMode);
             if ((pending & SW_CONFIG) > 0) Send_VR500(I2CAddress, (byte)(SW_REG[n] + 4), panel.PSConfig);
-            if ((pending & SW_PWRSEG_BIT) > 0)
-            {
-                Send_VR500(I2CAddress, PAGE_REGADDR, 2);
-                Send_VR500(I2CAddress, SW_PWRSEG[n], panel.PwrSeg);
-                Send_VR500(I2CAddress, PAGE_REGADDR, 0);
-            }
+            if ((pending & SW_PWRSEG_BIT) > 0) Send_VR500_Page(I2CAddress, 2, SW_PWRSEG[n], panel.PwrSeg);
             panel.Update_Register = 0;
             ReadSwitcher(panel);
         }

@@ -37,14 +37,6 @@ namespace VR500_HID_GUI
             VR500_CONFIG.TBB_Mode = VR500_CONFIG.TBB_Mode;      // sets the TBB scroll bars from the registers just read
         }
 
-        // Writes one OTP register to page 1, then selects page 0 again
-        void Send_VR500_OTP(byte reg, byte data)
-        {
-            Send_VR500(I2CAddress, PAGE_REGADDR, 1);
-            Send_VR500(I2CAddress, reg, data);
-            Send_VR500(I2CAddress, PAGE_REGADDR, 0);
-        }
-
         // UPDATE (TBB mode): writes the sequences and voltages that were changed or whose plot is selected
         private void VR500_CONFIG_Update_Clicked(object sender, EventArgs e)
         {
@@ -53,10 +45,10 @@ namespace VR500_HID_GUI
                                 VR500_CONFIG.LDO5_Selected, VR500_CONFIG.REFOUT_Selected };
             for (int i = 0; i < OTP_SEQUENCE_REGISTERS.Length; i++)
                 if ((VR500_CONFIG.Update_Register_1 & (1 << i)) > 0 || selected[i])
-                    Send_VR500_OTP(OTP_SEQUENCE_REGISTERS[i], VR500_CONFIG.Register_Read(OTP_SEQUENCE_REGISTERS[i]));
+                    Send_VR500_Page(I2CAddress, 1, OTP_SEQUENCE_REGISTERS[i], VR500_CONFIG.Register_Read(OTP_SEQUENCE_REGISTERS[i]));
             for (int i = 0; i < OTP_VOUT_REGISTERS.Length; i++)
                 if ((VR500_CONFIG.Update_Register_2 & (1 << i)) > 0)
-                    Send_VR500_OTP(OTP_VOUT_REGISTERS[i], VR500_CONFIG.Register_Read(OTP_VOUT_REGISTERS[i]));
+                    Send_VR500_Page(I2CAddress, 1, OTP_VOUT_REGISTERS[i], VR500_CONFIG.Register_Read(OTP_VOUT_REGISTERS[i]));
             VR500_CONFIG.Update_Register_1 = 0;
             VR500_CONFIG.Update_Register_2 = 0;
             ReadConfig();
@@ -101,7 +93,7 @@ namespace VR500_HID_GUI
             foreach (string line in File.ReadAllLines(file))
             {
                 string[] fields = line.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
-                Send_VR500_OTP(Convert.ToByte(fields[0], 16), Convert.ToByte(fields[1], 16));
+                Send_VR500_Page(I2CAddress, 1, Convert.ToByte(fields[0], 16), Convert.ToByte(fields[1], 16));
             }
             ReadConfig();
         }
