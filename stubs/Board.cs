@@ -19,6 +19,8 @@ namespace EvalBoard
         public static int Page;
         public static bool EnLow;
         public static bool V3V3;
+        public static bool VPGM;
+        public static bool GPIO1Low, GPIO2Low;
         public static Dictionary<int, double> Readings = new Dictionary<int, double>();
 
         static Board()
@@ -33,7 +35,7 @@ namespace EvalBoard
         // "measure CHANNEL VOLTS"; '#' starts a comment.
         public static void Load(string file)
         {
-            Present = false; Page = 0; EnLow = false; V3V3 = false;
+            Present = false; Page = 0; EnLow = false; V3V3 = false; VPGM = false; GPIO1Low = false; GPIO2Low = false;
             Registers = new byte[3, 256];
             Readings.Clear();
             if (!File.Exists(file)) return;
@@ -64,7 +66,8 @@ namespace EvalBoard
         // Answers one output report (byte 0 report ID, byte 1 command) with an input report.
         // 1 I2C write (addr, reg, data), 2 I2C read (addr, reg), 3 I2C quick write (addr):
         // reply byte 2 = 1 when acknowledged, byte 3 = data read. 16 measure (channel): reply byte 2
-        // channel, bytes 3-4 millivolts. 36 EN pin (1 = low), 37 3.3 V supply (1 = on): echoed.
+        // channel, bytes 3-4 millivolts. 36 EN pin (1 = low), 37 3.3 V supply (1 = on), 38 VPGM (1 = on),
+        // 39 GPIO1 and 40 GPIO2 (1 = low): echoed.
         public static byte[] Handle(byte[] report)
         {
             byte[] reply = new byte[65];
@@ -98,6 +101,18 @@ namespace EvalBoard
                     break;
                 case 37:
                     V3V3 = report[2] == 1;
+                    reply[2] = report[2];
+                    break;
+                case 38:
+                    VPGM = report[2] == 1;
+                    reply[2] = report[2];
+                    break;
+                case 39:
+                    GPIO1Low = report[2] == 1;
+                    reply[2] = report[2];
+                    break;
+                case 40:
+                    GPIO2Low = report[2] == 1;
                     reply[2] = report[2];
                     break;
             }

@@ -135,6 +135,22 @@ namespace VR500.Tests {
         }
 
         [Fact]
+        public void SupplyAndGpioLinesReachTheBoard() {
+            App.ResetBoard();
+            Board.Registers[1, 0xAA] = 0x08;
+            using (App app = Editor()) {
+                string[] log = Run(app, "V3V3:ON", "VPGM:ON", "GPIO1:LOW", "GPIO2:TOGGLE", "LOG:SW1:OTP_SWCONFIG");
+                Assert.True(Board.V3V3 && Board.VPGM && Board.GPIO1Low && !Board.GPIO2Low);
+                Assert.Equal(new[] { "V3V3 is ON", "VPGM is ON", "GPIO1 has been asserted LOW", "GPIO2 has been TOGGLED",
+                    "SW1 OTP Switcher Config: 2" }, log.Skip(2).Take(5));
+                string[] board = app.Get<ListBox>("lbxLog").Items.Cast<object>().Select(o => o.ToString()).ToArray();
+                Assert.Equal(new[] { "Board command 40 done: 1", "Board command 40 done: 0" }, board.Skip(board.Length - 2));
+                Run(app, "V3V3:OFF", "VPGM:OFF", "GPIO1:HIGH");
+                Assert.False(Board.V3V3 || Board.VPGM || Board.GPIO1Low);
+            }
+        }
+
+        [Fact]
         public void DevicePresentWithAndWithoutTheBoard() {
             App.ResetBoard();
             using (App app = Editor()) {

@@ -897,8 +897,19 @@ namespace VR500_HID_GUI
                             UpdateScriptLog("I2C READ:  ← REG[0x" + sections[1].TrimEnd() + "] = DATA[0x" + bytShitqq.ToString("X2") + "]");
                             break;
                         case "V3V3":
-                            break;
                         case "VPGM":
+                            byte supply = (byte)(sections[0].TrimEnd() == "V3V3" ? 37 : 38);
+                            switch (sections[1].TrimEnd())
+                            {
+                                case "ON":
+                                    Send_Target(supply, 1, 0, 0, 0, 0);
+                                    UpdateScriptLog(sections[0].TrimEnd() + " is ON");
+                                    break;
+                                case "OFF":
+                                    Send_Target(supply, 0, 0, 0, 0, 0);
+                                    UpdateScriptLog(sections[0].TrimEnd() + " is OFF");
+                                    break;
+                            }
                             break;
                         case "EN":
                             switch (sections[1].TrimEnd())
@@ -924,8 +935,25 @@ namespace VR500_HID_GUI
                             }
                             break;
                         case "GPIO1":
-                            break;
                         case "GPIO2":
+                            byte gpio = (byte)(sections[0].TrimEnd() == "GPIO1" ? 39 : 40);
+                            switch (sections[1].TrimEnd())
+                            {
+                                case "HIGH":
+                                    Send_Target(gpio, 0, 0, 0, 0, 0);
+                                    UpdateScriptLog(sections[0].TrimEnd() + " has been released HIGH");
+                                    break;
+                                case "LOW":
+                                    Send_Target(gpio, 1, 0, 0, 0, 0);
+                                    UpdateScriptLog(sections[0].TrimEnd() + " has been asserted LOW");
+                                    break;
+                                case "TOGGLE":
+                                    Send_Target(gpio, 1, 0, 0, 0, 0);
+                                    Thread.Sleep(100);
+                                    Send_Target(gpio, 0, 0, 0, 0, 0);
+                                    UpdateScriptLog(sections[0].TrimEnd() + " has been TOGGLED");
+                                    break;
+                            }
                             break;
                         case "DELAY":
                             Thread.Sleep(Convert.ToInt32(sections[1]));
@@ -992,6 +1020,9 @@ namespace VR500_HID_GUI
                                             break;
                                         case "OTP_CONFIG_REGISTER":
                                             UpdateScriptLog("SW1 OTP Config Register = 0x" + Get_VR500_OTP(I2CAddress, 0xAA).ToString("X2"));
+                                            break;
+                                        case "OTP_SWCONFIG":
+                                            UpdateScriptLog("SW1 OTP Switcher Config: " + OTPConfig2SWConfig("SW1", Get_VR500_OTP(I2CAddress, 0xAA))); // OTP Config SWITCHER Byte
                                             break;
                                         case "OTP_FSW":
                                             UpdateScriptLog("SW1 OTP Switching Frequency: " + OTPConfig2FSW(Get_VR500_OTP(I2CAddress, 0xAA)) + " MHz");
