@@ -2,6 +2,7 @@
 using System;
 using System.Drawing;
 using System.IO;
+using System.Threading;
 using System.Windows.Forms;
 using System.Net.Sockets;
 using UsbLibrary;
@@ -86,6 +87,14 @@ namespace VR500_HID_GUI
             byte[] report = new byte[ByteSize + 1];
             report[1] = cmd; report[2] = a1; report[3] = a2; report[4] = a3; report[5] = a4; report[6] = a5;
             usbHidPort1.SpecifiedDevice.SendData(report);
+        }
+
+        // Holds a board pin low (1) for 100 ms, then releases it (0): EN, GPIO1, GPIO2
+        void Toggle_Target(byte cmd)
+        {
+            Send_Target(cmd, 1, 0, 0, 0, 0);
+            Thread.Sleep(100);
+            Send_Target(cmd, 0, 0, 0, 0, 0);
         }
 
         // One report out and its answer back; the answer is all zero when the board does not answer.

@@ -1,7 +1,6 @@
 #region INCLUDES
 using System;
 using System.IO;
-using System.Threading;
 using System.Windows.Forms;
 using System.Net.Sockets;
 using UsbLibrary;
@@ -101,9 +100,7 @@ namespace VR500_HID_GUI
         // Restart PMIC: toggles EN as the script's EN:TOGGLE does, then reads every panel again
         private void btnReloadOTPdata_Click(object sender, EventArgs e)
         {
-            Send_Target(36, 1, 0, 0, 0, 0);
-            Thread.Sleep(100);
-            Send_Target(36, 0, 0, 0, 0, 0);
+            Toggle_Target(36);
             foreach (TabPage page in tabMain.TabPages) ReadTab(page);
         }
     }

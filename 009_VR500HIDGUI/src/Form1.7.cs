@@ -912,46 +912,27 @@ namespace VR500_HID_GUI
                             }
                             break;
                         case "EN":
-                            switch (sections[1].TrimEnd())
-                            {
-                                case "HIGH":
-                                    Send_Target(36, 0, 0, 0, 0, 0);
-                                    UpdateScriptLog("EN has been released HIGH");
-                                    break;
-                                case "Float":
-                                    Send_Target(36, 0, 0, 0, 0, 0);
-                                    UpdateScriptLog("EN has been released HIGH");
-                                    break;
-                                case "LOW":
-                                    Send_Target(36, 1, 0, 0, 0, 0);
-                                    UpdateScriptLog("EN has been asserted LOW");
-                                    break;
-                                case "TOGGLE":
-                                    Send_Target(36, 1, 0, 0, 0, 0);
-                                    Thread.Sleep(100);
-                                    Send_Target(36, 0, 0, 0, 0, 0);
-                                    UpdateScriptLog("EN has been TOGGLED");
-                                    break;
-                            }
-                            break;
                         case "GPIO1":
                         case "GPIO2":
-                            byte gpio = (byte)(sections[0].TrimEnd() == "GPIO1" ? 39 : 40);
+                            string pin = sections[0].TrimEnd();
+                            byte pinCmd = (byte)(pin == "EN" ? 36 : pin == "GPIO1" ? 39 : 40);
                             switch (sections[1].TrimEnd())
                             {
                                 case "HIGH":
-                                    Send_Target(gpio, 0, 0, 0, 0, 0);
-                                    UpdateScriptLog(sections[0].TrimEnd() + " has been released HIGH");
+                                    Send_Target(pinCmd, 0, 0, 0, 0, 0);
+                                    UpdateScriptLog(pin + " has been released HIGH");
+                                    break;
+                                case "Float":
+                                    Send_Target(pinCmd, 0, 0, 0, 0, 0);
+                                    UpdateScriptLog(pin + " has been released HIGH");
                                     break;
                                 case "LOW":
-                                    Send_Target(gpio, 1, 0, 0, 0, 0);
-                                    UpdateScriptLog(sections[0].TrimEnd() + " has been asserted LOW");
+                                    Send_Target(pinCmd, 1, 0, 0, 0, 0);
+                                    UpdateScriptLog(pin + " has been asserted LOW");
                                     break;
                                 case "TOGGLE":
-                                    Send_Target(gpio, 1, 0, 0, 0, 0);
-                                    Thread.Sleep(100);
-                                    Send_Target(gpio, 0, 0, 0, 0, 0);
-                                    UpdateScriptLog(sections[0].TrimEnd() + " has been TOGGLED");
+                                    Toggle_Target(pinCmd);
+                                    UpdateScriptLog(pin + " has been TOGGLED");
                                     break;
                             }
                             break;
