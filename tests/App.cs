@@ -4,6 +4,7 @@
  */
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using EvalBoard;
@@ -62,6 +63,11 @@ namespace VR500.Tests {
 
         public string Text(string control) {
             return Get<Control>(control).Text;
+        }
+
+        // The lines of a log list box
+        public string[] Lines(string listBox) {
+            return Get<ListBox>(listBox).Items.Cast<object>().Select(o => o.ToString()).ToArray();
         }
 
         // Starts the board and the program, and ticks Enable Target.

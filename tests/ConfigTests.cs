@@ -4,7 +4,6 @@
  */
 using System;
 using System.IO;
-using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using EvalBoard;
@@ -134,7 +133,7 @@ namespace VR500.Tests {
             using (App app = InTbbMode()) {
                 Board.Registers[1, 0xA9] = 0x07;
                 app.Click("btnReloadOTPdata");
-                string[] log = app.Get<ListBox>("lbxLog").Items.Cast<object>().Select(o => o.ToString()).ToArray();
+                string[] log = app.Lines("lbxLog");
                 int low = Array.IndexOf(log, "Board command 36 done: 1");
                 Assert.True(low >= 0 && Array.IndexOf(log, "Board command 36 done: 0") > low);
                 Assert.False(Board.EnLow);

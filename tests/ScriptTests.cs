@@ -23,11 +23,7 @@ namespace VR500.Tests {
         private static string[] Run(App app, params string[] lines) {
             app.Type("tbxScript", string.Join(Environment.NewLine, lines));
             app.Click("btnScriptRun");
-            return Log(app);
-        }
-
-        private static string[] Log(App app) {
-            return app.Get<ListBox>("ScriptLog").Items.Cast<object>().Select(o => o.ToString()).ToArray();
+            return app.Lines("ScriptLog");
         }
 
         // Picks an item in a combo box of the Commands dialog, as the user does.
@@ -143,7 +139,7 @@ namespace VR500.Tests {
                 Assert.True(Board.V3V3 && Board.VPGM && Board.GPIO1Low && !Board.GPIO2Low);
                 Assert.Equal(new[] { "V3V3 is ON", "VPGM is ON", "GPIO1 has been asserted LOW", "GPIO2 has been TOGGLED",
                     "SW1 OTP Switcher Config: 2" }, log.Skip(2).Take(5));
-                string[] board = app.Get<ListBox>("lbxLog").Items.Cast<object>().Select(o => o.ToString()).ToArray();
+                string[] board = app.Lines("lbxLog");
                 Assert.Equal(new[] { "Board command 40 done: 1", "Board command 40 done: 0" }, board.Skip(board.Length - 2));
                 Run(app, "V3V3:OFF", "VPGM:OFF", "GPIO1:HIGH");
                 Assert.False(Board.V3V3 || Board.VPGM || Board.GPIO1Low);
@@ -175,7 +171,7 @@ namespace VR500.Tests {
                 app.Click("btnScriptRun");
                 Assert.Equal("//-----------------------------------------------------------------------------", script.Lines[3]);
                 Assert.Equal(new[] { "SW2 Vout SET to 2.500 Volts", "SW1 Mode Normal SET to PWM", "REFOUT is DISABLED",
-                    "SW2 Vout = 2.500 Volts" }, Log(app).Skip(2).Take(4));
+                    "SW2 Vout = 2.500 Volts" }, app.Lines("ScriptLog").Skip(2).Take(4));
             }
         }
 
@@ -221,7 +217,7 @@ namespace VR500.Tests {
                 Assert.Equal("DEVICE_PRESENT:" + Environment.NewLine + "TIMESTAMP:", app.Text("tbxScript"));
                 Assert.Equal(file, app.Text("lblScriptFileName"));
                 app.Click("btnScriptRun");
-                Assert.Contains("Script File Used: " + file, Log(app));
+                Assert.Contains("Script File Used: " + file, app.Lines("ScriptLog"));
             }
             File.Delete(file);
         }

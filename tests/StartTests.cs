@@ -1,4 +1,3 @@
-using System.Linq;
 using System.Windows.Forms;
 using EvalBoard;
 using Xunit;
@@ -6,16 +5,12 @@ using Xunit;
 namespace VR500.Tests {
     [Collection("WinForms")]
     public class StartTests {
-        private static string[] Log(App app) {
-            return app.Get<ListBox>("lbxLog").Items.Cast<object>().Select(o => o.ToString()).ToArray();
-        }
-
         [Fact]
         public void BoardIsFoundAndEnableTargetShowsTheDevice() {
             App.ResetBoard();
             using (App app = App.WithTarget()) {
                 Assert.Equal("0x15A2", app.Text("lblVID"));
-                Assert.Contains("Evaluation board connected", Log(app));
+                Assert.Contains("Evaluation board connected", app.Lines("lbxLog"));
                 Assert.Equal(6, app.Get<TabControl>("tabMain").TabCount);
                 Assert.True(app.Get<CheckBox>("chbxEnableTarget").Checked);
                 Assert.Equal("ID 0x10 Rev 0x11", app.Text("lblDeviceType"));
@@ -48,7 +43,7 @@ namespace VR500.Tests {
             App.ResetBoard();
             Board.Present = false;
             using (App app = App.WithTarget()) {
-                Assert.Contains("No evaluation board found", Log(app));
+                Assert.Contains("No evaluation board found", app.Lines("lbxLog"));
                 Assert.False(app.Get<CheckBox>("chbxEnableTarget").Checked);
                 Assert.Equal("", app.Text("lblTarget"));
             }
