@@ -189,6 +189,25 @@ namespace VR500.Tests {
             Assert.Equal("Current Limit = 3.40 A", Text(sw, "chbxILIM"));
         }
 
+        [Fact]
+        public void FunA1_PushedVoltages_PositionBarsOnTheTablesTheirScrollsRead() {
+            PF0100_FunA1 sw1 = Host(new PF0100_FunA1());
+            sw1.Is_VR500 = true;
+            sw1.Supply_Name = "SW1";
+            sw1.Vout = 0x20;                    // 1.1000 V
+            Scroll(sw1, "hsbNormalVout", Part<ScrollBar>(sw1, "hsbNormalVout").Value + 1);
+            Assert.Equal("1.1250 V", Text(sw1, "lblNormalVout"));
+            Assert.Equal(0x21, sw1.Vout);
+
+            PF0100_FunA1 sw4 = Host(new PF0100_FunA1());
+            sw4.Supply_Name = "SW4";
+            sw4.VTT_Mode = true;
+            sw4.VStby = 0x4A;                   // high range, halved: 0.6500 V
+            sw4.VOff = 0x09;                    // low range, halved: 0.3125 V
+            Assert.Equal("0.6500 V", Text(sw4, "lblStandbyVout"));
+            Assert.Equal(new[] { 10, 9 }, new[] { Part<ScrollBar>(sw4, "hsbStandbyVout").Value, Part<ScrollBar>(sw4, "hsbOFFVout").Value });
+        }
+
         #endregion
 
         #region "===PF0100_FunB1==="

@@ -484,9 +484,10 @@ namespace PF0100_Functional {
 
                 // SW1
                 if (_SUPPLY_NAME.Substring(0, 3) == "SW1") {
-                    hsbNormalVout.Maximum = 63;
+                    hsbNormalVout.Maximum = Is_VR500 ? 50 : 63;
                     // For example code 0x20 gives 32 * 0.025 + 0.3 = "1.1000 V", found at index 32
-                    // of SW1Range; codes below 0x0D all show 0.6250 V.
+                    // of SW1Range, or 19 of VR_SW1Range with Is_VR500; codes below 0x0D all show
+                    // 0.6250 V.
                     lblNormalVout.Text = SW1Byte2Volts(_VOUT) + " V";
                     hsbNormalVout.Value = VoltsRSW12Index(SW1Byte2Volts(_VOUT));
 
@@ -547,7 +548,7 @@ namespace PF0100_Functional {
 
                 // SW1
                 if (_SUPPLY_NAME.Substring(0, 3) == "SW1") {
-                    hsbStandbyVout.Maximum = 63;
+                    hsbStandbyVout.Maximum = Is_VR500 ? 50 : 63;
                     lblStandbyVout.Text = SW1Byte2Volts(_VSTBY) + " V";
                     hsbStandbyVout.Value = VoltsRSW12Index(SW1Byte2Volts(_VSTBY));
                 } else {
@@ -556,12 +557,12 @@ namespace PF0100_Functional {
                         // High range: 51 steps, so Maximum 50 is set before the bar position.
                         hsbStandbyVout.Maximum = 50;
                         lblStandbyVout.Text = SW24RHByte2Volts(_VSTBY) + " V";
-                        hsbStandbyVout.Value = VoltsRH2Index(SW24RHByte2Volts(_VSTBY));
+                        hsbStandbyVout.Value = _VTT ? VoltsVTTRH2Index(SW24RHByte2Volts(_VSTBY)) : VoltsRH2Index(SW24RHByte2Volts(_VSTBY));
                         lblVRANGE.Visible = true;
                     } else {
                         hsbStandbyVout.Maximum = 63;
                         lblStandbyVout.Text = SW24RLByte2Volts(_VSTBY) + " V";
-                        hsbStandbyVout.Value = VoltsRL2Index(SW24RLByte2Volts(_VSTBY));
+                        hsbStandbyVout.Value = _VTT ? VoltsVTTRL2Index(SW24RLByte2Volts(_VSTBY)) : VoltsRL2Index(SW24RLByte2Volts(_VSTBY));
                         lblVRANGE.Visible = false;
                     }
                 }
@@ -587,7 +588,7 @@ namespace PF0100_Functional {
 
                 // SW1
                 if (_SUPPLY_NAME.Substring(0, 3) == "SW1") {
-                    hsbOFFVout.Maximum = 63;
+                    hsbOFFVout.Maximum = Is_VR500 ? 50 : 63;
                     lblOFFVout.Text = SW1Byte2Volts(_VOFF) + " V";
                     hsbOFFVout.Value = VoltsRSW12Index(SW1Byte2Volts(_VOFF));
                 } else {
@@ -597,12 +598,12 @@ namespace PF0100_Functional {
                         // SW24RangeHigh.
                         hsbOFFVout.Maximum = 50;
                         lblOFFVout.Text = SW24RHByte2Volts(_VOFF) + " V";
-                        hsbOFFVout.Value = VoltsRH2Index(SW24RHByte2Volts(_VOFF));
+                        hsbOFFVout.Value = _VTT ? VoltsVTTRH2Index(SW24RHByte2Volts(_VOFF)) : VoltsRH2Index(SW24RHByte2Volts(_VOFF));
                         lblVRANGE.Visible = true;
                     } else {
                         hsbOFFVout.Maximum = 63;
                         lblOFFVout.Text = SW24RLByte2Volts(_VOFF) + " V";
-                        hsbOFFVout.Value = VoltsRL2Index(SW24RLByte2Volts(_VOFF));
+                        hsbOFFVout.Value = _VTT ? VoltsVTTRL2Index(SW24RLByte2Volts(_VOFF)) : VoltsRL2Index(SW24RLByte2Volts(_VOFF));
                         lblVRANGE.Visible = false;
                     }
                 }
@@ -1161,7 +1162,7 @@ namespace PF0100_Functional {
             // Array.IndexOf needs an exact match of the four-decimal text and returns -1 when it
             // finds none; the callers assign the result straight to a scroll bar Value.
             int index = 0;
-            index = Array.IndexOf(SW1Range, volts);
+            index = Array.IndexOf(Is_VR500 ? VR_SW1Range : SW1Range, volts);
             return index;
         }
 
