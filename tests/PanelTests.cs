@@ -8,6 +8,7 @@ using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
 using EvalBoard;
+using PF0100_Functional_3;
 using VR500_Functional_SWRegs;
 using Xunit;
 
@@ -123,6 +124,11 @@ namespace VR500.Tests {
                 Assert.Equal(0x1F, Board.Registers[0, 0x6E]);
                 Assert.Equal(0, Part<byte>(ldo1, "Update_Register"));
                 Assert.Equal(Color.Black, Part<Label>(ldo1, "lblVout").ForeColor);
+
+                PF0100_FunC1 ldo2 = app.Get<PF0100_FunC1>("VR500_LDO2");
+                byte own = ldo2.Control_Register;
+                ldo2.Register_Write(0x6D, 0x04);            // LDO1's register is not LDO2's
+                Assert.Equal(own, ldo2.Control_Register);
             }
         }
 

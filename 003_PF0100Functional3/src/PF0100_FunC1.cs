@@ -305,23 +305,23 @@ namespace PF0100_Functional_3
         {
             switch (Register)
             {
-                case 108:    // LDO1CTL
-                    Control_Register = Data;
+                case 108:    // VGEN1CTL
+                    if (_SUPPLY_NAME == "VGEN1") Control_Register = Data;
                     break;
-                case 109:    // LDO2CTL
-                    Control_Register = Data;
+                case 109:    // VGEN2CTL, LDO1CTL
+                    if (_SUPPLY_NAME == "VGEN2" || _SUPPLY_NAME == "LDO1") Control_Register = Data;
                     break;
-                case 110:     // LDO3CTL
-                    Control_Register = Data;
+                case 110:     // VGEN3CTL, LDO2CTL
+                    if (_SUPPLY_NAME == "VGEN3" || _SUPPLY_NAME == "LDO2") Control_Register = Data;
                     break;
-                case 111:     // LDO4CTL
-                    Control_Register = Data;
+                case 111:     // VGEN4CTL, LDO3CTL
+                    if (_SUPPLY_NAME == "VGEN4" || _SUPPLY_NAME == "LDO3") Control_Register = Data;
                     break;
-                case 112:    // LDO5CTL
-                    Control_Register = Data;
+                case 112:    // VGEN5CTL, LDO4CTL
+                    if (_SUPPLY_NAME == "VGEN5" || _SUPPLY_NAME == "LDO4") Control_Register = Data;
                     break;
-                case 113:    // LDO6CTL
-                    Control_Register = Data;
+                case 113:    // VGEN6CTL, LDO5CTL
+                    if (_SUPPLY_NAME == "VGEN6" || _SUPPLY_NAME == "LDO5") Control_Register = Data;
                     break;
             }
         }
