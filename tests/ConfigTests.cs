@@ -40,6 +40,7 @@ namespace VR500.Tests {
         [Fact]
         public void EnableTargetShowsTheOtpRegisters() {
             App.ResetBoard();
+            Board.Registers[1, 0xAA] = 0x0D;                    // SW1 switcher config 3, frequency 1
             using (App app = App.WithTarget()) {
                 Assert.Equal("1.0000 V", Part<Label>(app, "lblSW1vout").Text);     // 0xA8 = 0x1C
                 Assert.Equal("3.3000 V", Part<Label>(app, "lblLDO2vout").Text);    // 0xD0 = 0x0F
@@ -48,6 +49,8 @@ namespace VR500.Tests {
                 Assert.Equal("ON", Part<Label>(app, "lblOTP_PGOOD").Text);
                 Assert.Equal(4, Config(app).SW4_OTP_Sequence);
                 Assert.Equal(5, Config(app).REFOUT_OTP_Sequence);
+                Assert.Equal(0x05, Config(app).Register_Read(0xE3));
+                Assert.Equal(new byte[] { 3, 1 }, new[] { Config(app).SW1_OTP_SW_Config, Config(app).SW1_FSW });
             }
         }
 
@@ -80,17 +83,27 @@ namespace VR500.Tests {
             }
         }
 
-        // SW2 in its high range (b6 of 0xAC) and LDO2 at full scale (code 15): TBB mode must take them
-        // and a voltage edit must keep the range bit.
+        // SW2 and SW3 in their high range (b6 of 0xAC, 0xB0), SW4 tracking SW3 and LDO2 at full scale
+        // (code 15): TBB mode must take them, without the range bit in the ramps and VTT, and a voltage
+        // edit must keep the range bit.
         [Fact]
         public void TbbVoltageEditKeepsTheHighRange() {
             App.ResetBoard();
             Board.Registers[1, 0xAC] = 0x48;                    // high range, 1.2 V
+            Board.Registers[1, 0xB0] = 0x4A;                    // SW3 high range, 1.3 V
+            Board.Registers[1, 0xBA] = 0x11;                    // SW4 in VTT mode: half of SW3
             using (App app = InTbbMode()) {
                 Assert.Equal(8, Part<HScrollBar>(app, "hsbSW2vset").Value);
                 Assert.Equal(15, Part<HScrollBar>(app, "hsbLDO2vset").Value);
+                Assert.Equal(192, Config(app).SW2_DVS_Ramp, 6);       // 1.2 V at 6.25 mV/us
+                Assert.Equal("0.6500 V", Part<Label>(app, "lblSW4vout").Text);
+                Assert.Equal(104, Config(app).SW4_DVS_Ramp, 6);
                 ScrollAndUpdate(app, "hsbSW2vset", 50);
                 Assert.Equal(0x72, Board.Registers[1, 0xAC]);   // 3.3 V, high range
+
+                Board.Registers[1, 0xAC] = 0x05;                // low range, below the bar's minimum
+                app.Call("ReadConfig");
+                Assert.Equal(9, Part<HScrollBar>(app, "hsbSW2vset").Value);
             }
         }
 

@@ -541,7 +541,7 @@ namespace VR500_Config
                     double vtt;
                     if (_SW3_VRANGE)
                     {
-                        vtt = ((SW3_OTP_Vout * 0.05) + 0.8) / 2;
+                        vtt = (((SW3_OTP_Vout & 0x3F) * 0.05) + 0.8) / 2;
                     }
                     else
                     {
@@ -702,7 +702,7 @@ namespace VR500_Config
                     {
                         hsbSW2vset.Minimum = 9;
                         hsbSW2vset.Maximum = 63;
-                        hsbSW2vset.Value = VoltsSW24RLIndex(SW24RLByte2Volts(SW2_OTP_Vout));
+                        hsbSW2vset.Value = Math.Max(hsbSW2vset.Minimum, VoltsSW24RLIndex(SW24RLByte2Volts(SW2_OTP_Vout)));
                     }
 
                     lblSW3seq.Visible = true;
@@ -720,7 +720,7 @@ namespace VR500_Config
                     {
                         hsbSW3vset.Minimum = 9;
                         hsbSW3vset.Maximum = 63;
-                        hsbSW3vset.Value = VoltsSW24RLIndex(SW24RLByte2Volts(SW3_OTP_Vout));
+                        hsbSW3vset.Value = Math.Max(hsbSW3vset.Minimum, VoltsSW24RLIndex(SW24RLByte2Volts(SW3_OTP_Vout)));
                     }
 
                     lblSW4seq.Visible = true;
@@ -848,6 +848,8 @@ namespace VR500_Config
             set 
             { 
                 _SW1_OTP_CFG_REG = value;
+                _SW1_OTP_SWCFG = Convert.ToByte((_SW1_OTP_CFG_REG & 0x0C) >> 2);
+                _SW1_OTP_FSW = Convert.ToByte(_SW1_OTP_CFG_REG & 3);
             }
         }
 
@@ -1027,7 +1029,7 @@ namespace VR500_Config
                 {
                     if (_SW3_VRANGE)
                     {
-                        vtt = ((SW3_OTP_Vout) * 0.05 + 0.8) / 2;
+                        vtt = ((SW3_OTP_Vout & 0x3F) * 0.05 + 0.8) / 2;
                     }
                     else
                     {
@@ -1143,7 +1145,7 @@ namespace VR500_Config
                 {
                     if (_SW3_VRANGE)
                     {
-                        vtt = ((SW3_OTP_Vout) * 0.05 + 0.8) / 2;
+                        vtt = ((SW3_OTP_Vout & 0x3F) * 0.05 + 0.8) / 2;
                     }
                     else
                     {
@@ -1207,7 +1209,7 @@ namespace VR500_Config
                 {
                     if (_SW3_VRANGE)
                     {
-                        vtt = ((SW3_OTP_Vout) * 0.05 + 0.8) / 2;
+                        vtt = ((SW3_OTP_Vout & 0x3F) * 0.05 + 0.8) / 2;
                     }
                     else
                     {
@@ -1767,6 +1769,12 @@ namespace VR500_Config
                     break;
                 #endregion
                 #region PG and I2CADDR
+                case VR500_PU_CONFIGXOR_OTP_REGADDR:                    //OTP Power On Configuration
+                    returnvalue = OTP_PU_Config;
+                    break;
+                case VR500_FUSE_PORXOR_OTP_REGADDR:                          //OTP Fuse on reset
+                    returnvalue = OTP_Fuse_POR;
+                    break;
                 case VR500_PGOOD_OTP_REGADDR:                            //OTP PGOOD
                     returnvalue = OTP_PGOOD;
                     break;
@@ -2290,7 +2298,7 @@ namespace VR500_Config
         public double SW24RHByte2DoubleVolts(byte volts)
         {
             double retval = 0;
-            retval = (volts * 0.05) + 0.8;
+            retval = ((volts & 0x3F) * 0.05) + 0.8;        // b6 is the range bit
             return retval;
         }
 
