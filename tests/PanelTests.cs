@@ -59,8 +59,11 @@ namespace VR500.Tests {
             Board.Registers[0, 0x3C] = 0x20;    // SW3 Vout code 32: 1.200 V
             Board.Registers[0, 0x40] = 0x05;    // SW3 config: 2.0 MHz, current limit LOW
             Board.Registers[2, 0x85] = 0x05;    // SW3 power segment index 2: 1.50 A
+            Board.Registers[0, 0x3F] = 0x22;    // SW3 mode: OMODE, unlisted code 2
             using (App app = App.WithTarget()) {
                 VR500_FUNCTIONAL_SWREG sw3 = app.Get<VR500_FUNCTIONAL_SWREG>("VR500_SW3");
+                Assert.True(Part<CheckBox>(sw3, "chbxOMODE").Checked);
+                Assert.Equal("APS", Text(sw3, "lblNormalMode"));
                 Assert.Equal("1.200 V", Text(sw3, "lblNormalVout"));
                 Assert.Equal("1.50 A", Text(sw3, "lblPwrSeg"));
                 Assert.Equal("2.25", sw3.Ilimit_Text);

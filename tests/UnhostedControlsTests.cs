@@ -82,6 +82,7 @@ namespace VR500.Tests {
             sw.Register_Write(0x36, 0x0C);
             sw.Register_Write(0x37, 0x09);
             sw.Register_Write(0x38, 0x2D);      // OMODE, PWM|PFM
+            sw.Register_Write(0x38, 0x22);      // unlisted mode code: the modes shown stay
             sw.Register_Write(0x39, 0x95);      // DVS 2, phase 1, 2.0 MHz, limit bit
             sw.Register_Write(0x90, 0x00);      // not an address of this panel: ignored
 

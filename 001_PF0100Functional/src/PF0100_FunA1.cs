@@ -621,8 +621,8 @@ namespace PF0100_Functional {
             }
             set {
                 _MODE_REG = value;
-                // Splits the byte into _OMODE, _MODNORM and _MODSTBY; the low nibble must be one
-                // of the codes Byte2Mode lists, otherwise Substring on its empty result throws.
+                // Splits the byte into _OMODE, _MODNORM and _MODSTBY; a low nibble that Byte2Mode
+                // does not list leaves the two modes as they were.
                 DeconstructMode();
                 if (_OMODE) {
                     chbxOMODE.Checked = true;
@@ -1119,6 +1119,7 @@ namespace PF0100_Functional {
             }
             // Byte2Mode gives "NNN|SSS": characters 0-2 are the normal mode and 4-6 the standby
             // mode, e.g. 0x0D gives "PWM" and "PFM".
+            if (Byte2Mode(Convert.ToByte(_MODE_REG & 0X0F)) == "") return;     // unlisted code: the modes shown stay
             _MODNORM = Byte2Mode(Convert.ToByte(_MODE_REG & 0X0F)).Substring(0, 3);
             _MODSTBY = Byte2Mode(Convert.ToByte(_MODE_REG & 0X0F)).Substring(4, 3);
         }//end Deconstruct

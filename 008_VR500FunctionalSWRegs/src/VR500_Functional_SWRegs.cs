@@ -1329,8 +1329,8 @@ namespace VR500_Functional_SWRegs
         }
    
         /// <summary>
-        /// The low nibble must be one of the nine codes Byte2Mode lists. Any other code gives an
-        /// empty string, and Substring then throws ArgumentOutOfRangeException. Example: 13 gives
+        /// The low nibble is one of the nine codes Byte2Mode lists; any other code gives an empty
+        /// string and leaves both modes as they were. Example: 13 gives
         /// "PWM|PFM", so normal is "PWM" (characters 0-2) and standby is "PFM" (characters 4-6).
         /// </summary>
         private void DeconstructMode()
@@ -1340,6 +1340,7 @@ namespace VR500_Functional_SWRegs
             else
                 _OMODE = false;
 
+            if (Byte2Mode(Convert.ToByte(_MODE_REG & 0x0F)) == "") return;     // unlisted code: the modes shown stay
             _MODNORM = Byte2Mode(Convert.ToByte(_MODE_REG & 0x0F)).Substring(0, 3);
             _MODSTBY = Byte2Mode(Convert.ToByte(_MODE_REG & 0x0F)).Substring(4, 3);
         }
