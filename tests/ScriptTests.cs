@@ -28,9 +28,12 @@ namespace VR500.Tests {
 
         // Picks an item in a combo box of the Commands dialog, as the user does.
         private static void Pick(Commands commands, string comboBox, string item) {
-            ComboBox box = (ComboBox)typeof(Commands).GetField(comboBox, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(commands);
-            box.SelectedItem = item;
+            Box(commands, comboBox).SelectedItem = item;
             Application.DoEvents();
+        }
+
+        private static ComboBox Box(Commands commands, string comboBox) {
+            return (ComboBox)typeof(Commands).GetField(comboBox, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(commands);
         }
 
         // Opens the Commands dialog (not modally) as btnCommands does, picks the items and
@@ -56,7 +59,7 @@ namespace VR500.Tests {
                 Assert.Equal(0x24, Board.Registers[0, 0x2E]);
                 Assert.Equal(0x08, Board.Registers[0, 0x6D]);
                 Assert.Equal(0x13, Board.Registers[0, 0x6F]);
-                Assert.Equal(0, Board.Registers[0, 0x6A] & 0x10);
+                Assert.Equal(0x00, Board.Registers[0, 0x6A]);       // only b4 cleared
                 Assert.Equal(new[] { "SW1 Vout = 1.200 Volts", "LDO1 Vout = 1.200 Volts", "LDO1 Vout = OFF",
                     "LDO3 Vout = 2.100 Volts", "REFOUT Vout = OFF" }, log.Skip(7).Take(5));
                 Assert.Equal("Script Run Complete", log[log.Length - 2]);
@@ -172,6 +175,15 @@ namespace VR500.Tests {
                 Assert.Equal("//-----------------------------------------------------------------------------", script.Lines[3]);
                 Assert.Equal(new[] { "SW2 Vout SET to 2.500 Volts", "SW1 Mode Normal SET to PWM", "REFOUT is DISABLED",
                     "SW2 Vout = 2.500 Volts" }, app.Lines("ScriptLog").Skip(2).Take(4));
+            }
+            using (Commands commands = new Commands()) {
+                commands.ShowInTaskbar = false;
+                commands.Show();
+                Application.DoEvents();
+                Assert.Equal(new[] { "SW1", "SW2", "SW3", "SW4" }, Box(commands, "cbxSupplies").Items.Cast<string>());
+                string[] sources = Box(commands, "cbxLOG").Items.Cast<string>().ToArray();
+                Assert.Equal(sources.Distinct(), sources);
+                Assert.Contains("OTP_PU_CONFIG", sources);
             }
         }
 

@@ -880,8 +880,8 @@ namespace VR500_HID_GUI
         public string[] RangeSW24High = { "0.800", "0.850", "0.900", "0.950", "1.000", "1.050", "1.100", "1.150", "1.200", "1.250", "1.300", "1.350", "1.400", "1.450", "1.500", "1.550", "1.600", "1.650", "1.700", "1.750", "1.800", "1.850", "1.900", "1.950", "2.000", "2.050", "2.100", "2.150", "2.200", "2.250", "2.300", "2.350", "2.400", "2.450", "2.500", "2.550", "2.600", "2.650", "2.700", "2.750", "2.800", "2.850", "2.900", "2.950", "3.000", "3.050", "3.100", "3.150", "3.200", "3.250", "3.300" };
         public string[] L1 = { "0.800", "0.850", "0.900", "0.950", "1.000", "1.050", "1.100", "1.150", "1.200", "1.250", "1.300", "1.350", "1.400", "1.450", "1.500", "1.550" };
         public string[] L25 = { "1.800", "1.900", "2.000", "2.100", "2.200", "2.300", "2.400", "2.500", "2.600", "2.700", "2.800", "2.900", "3.000", "3.100", "3.200", "3.300" };
-        public string[] VR500Supplies = { "SW1", "SW2", "SW3", "SW4", "LDO1", "LDO2", "LDO3", "LDO4", "LDO5" };
-        public string[] VR500Sources = { "SW1", "SW2", "SW3", "SW4", "LDO1", "LDO2", "LDO3", "LDO4", "LDO5", "REFOUT", "INT" };
+        public string[] VR500Supplies = { "SW1", "SW2", "SW3", "SW4" };
+        public string[] VR500Sources = { "SW1", "SW2", "SW3", "SW4", "LDO1", "LDO2", "LDO3", "LDO4", "LDO5", "REFOUT", "INT", "OTP_PU_CONFIG" };
         public string[] SW1params = { "VOUT", "VSTBY", "VSLEEP", "MODE_REGISTER", "MODE_NORM", "MODE_STBY", "OMODE", "CONFIG_REGISTER", "FSW", "PHASE", "DVS", "ILIMIT", "OTP_VOUT", "OTP_SEQUENCE", "OTP_CONFIG_REGISTER", "OTP_SWCONFIG", "OTP_FSW" };
         public string[] SW2params = { "VOUT", "VSTBY", "VSLEEP", "MODE_REGISTER", "MODE_NORM", "MODE_STBY", "OMODE", "CONFIG_REGISTER", "FSW", "PHASE", "DVS", "ILIMIT", "OTP_VOUT", "OTP_SEQUENCE", "OTP_CONFIG_REGISTER", "OTP_FSW" };
         public string[] SW3params = { "VOUT", "VSTBY", "VSLEEP", "MODE_REGISTER", "MODE_NORM", "MODE_STBY", "OMODE", "CONFIG_REGISTER", "FSW", "PHASE", "DVS", "ILIMIT", "OTP_VOUT", "OTP_SEQUENCE", "OTP_CONFIG_REGISTER", "OTP_SWCONFIG", "OTP_FSW" };
@@ -925,10 +925,13 @@ namespace VR500_HID_GUI
             SW2VR = f.SW2VRange;
             SW3VR = f.SW3VRange;
             SW4VR = f.SW4VRange;
+            f.Dispose();
 
             switch (DeviceType)
             {
                 case VR500: //VR500 Device
+                    cbxSupplies.Items.Clear();
+                    cbxLOG.Items.Clear();
                     foreach (string s in VR500Supplies)
                     {
                         cbxSupplies.Items.Add(s);

@@ -874,16 +874,19 @@ namespace VR500_HID_GUI
                             }
                             break;
                         case "REFOUT":
+                            byte bytREFOUT = Get_VR500(I2CAddress, 0x6A);
                             switch (sections[1].TrimEnd())
                             {
                                 case "ON":
-                                    Send_VR500(I2CAddress, 0x6A, 0x10);
-                                    MyMarshalToPF0100(0x6A, 0x10);
+                                    bytREFOUT = (byte)(bytREFOUT | 0x10);
+                                    Send_VR500(I2CAddress, 0x6A, bytREFOUT);
+                                    MyMarshalToPF0100(0x6A, bytREFOUT);
                                     UpdateScriptLog("REFOUT is ENABLED");
                                     break;
                                 case "OFF":
-                                    Send_VR500(I2CAddress, 0x6A, 0xEF);
-                                    MyMarshalToPF0100(0x6A, 0xEF);
+                                    bytREFOUT = (byte)(bytREFOUT & 0xEF);
+                                    Send_VR500(I2CAddress, 0x6A, bytREFOUT);
+                                    MyMarshalToPF0100(0x6A, bytREFOUT);
                                     UpdateScriptLog("REFOUT is DISABLED");
                                     break;
                             }
