@@ -1,5 +1,5 @@
 /*
- * The Configuration tab (issue 6): the OTP registers shown on VR500_CONFIG, TBB mode with a user's
+ * The Configuration tab: the OTP registers shown on VR500_CONFIG, TBB mode with a user's
  * edit and UPDATE, Save then Load of a configuration, and Restart PMIC, through Form1 and the board.
  */
 using System;
