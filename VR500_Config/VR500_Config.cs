@@ -3177,7 +3177,7 @@ namespace VR500_Config
             }
             else
             {
-                seqpos = 0 + Convert.ToInt32(seq * 8);
+                seqpos = 0 + seq * 8;
             }
 
             if (pbox.Image == null)
@@ -3282,7 +3282,7 @@ namespace VR500_Config
             }
             else
             {
-                seqpos = 0 + Convert.ToInt32(seq * 8);
+                seqpos = 0 + seq * 8;
             }
 
             if (pbox.Image == null)
