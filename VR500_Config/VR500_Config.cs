@@ -13,7 +13,7 @@ namespace VR500_Config
         const float HEIGHT = 650f;
         const byte VR500_PAGE_REGADDR = 0x7F;
 
-        const byte VR500_PU_CONFIG1_OTP_REGADDR_ = 0xE0;
+        const byte VR500_PU_CONFIG1_OTP_REGADDR = 0xE0;
         const byte VR500_PU_CONFIG2_OTP_REGADDR = 0xE1;
         const byte VR500_PU_CONFIG3_OTP_REGADDR = 0xE2;
         const byte VR500_PU_CONFIGXOR_OTP_REGADDR = 0xE3;
