@@ -1455,19 +1455,19 @@ namespace PF0100_Programmer
                 this._INPUT_SOURCE = value;
                 switch (this._INPUT_SOURCE)
                 {
-                    case 0:
+                    case SCRIPT_FILE:
                         this.rbtINPUTscript.Checked = true;
                         return;
 
-                    case 1:
+                    case HEX_FILE:
                         this.rbtINPUThex.Checked = true;
                         return;
 
-                    case 2:
+                    case DEVICE_CONFIG:
                         this.rbtINPUTdevice.Checked = true;
                         return;
 
-                    case 3:
+                    case GUI_CONFIG:
                         this.rbtINPUTgui.Checked = true;
                         return;
                 }
@@ -1540,15 +1540,15 @@ namespace PF0100_Programmer
                 this._OUTPUT_TYPE = value;
                 switch (this._OUTPUT_TYPE)
                 {
-                    case 0:
+                    case SCRIPT_FILE:
                         this.rbtOUTPUTscript.Checked = true;
                         return;
 
-                    case 1:
+                    case HEX_FILE:
                         this.rbtOUTPUThex.Checked = true;
                         return;
 
-                    case 4:
+                    case REPORT:
                         this.rbtOUTPUTreport.Checked = true;
                         return;
                 }
@@ -1657,7 +1657,7 @@ namespace PF0100_Programmer
         {
             if (this.rbtINPUTdevice.Checked)
             {
-                this._INPUT_SOURCE = 2;
+                this._INPUT_SOURCE = DEVICE_CONFIG;
                 this.Program_Button = 3;
                 this.Verify_Button = false;
             }
@@ -1667,7 +1667,7 @@ namespace PF0100_Programmer
         {
             if (this.rbtINPUTgui.Checked)
             {
-                this._INPUT_SOURCE = 3;
+                this._INPUT_SOURCE = GUI_CONFIG;
                 this.Program_Button = 3;
                 this.Verify_Button = false;
             }
@@ -1677,7 +1677,7 @@ namespace PF0100_Programmer
         {
             if (this.rbtINPUThex.Checked)
             {
-                this._INPUT_SOURCE = 1;
+                this._INPUT_SOURCE = HEX_FILE;
                 this.Program_Button = 3;
                 this.Verify_Button = false;
             }
@@ -1687,7 +1687,7 @@ namespace PF0100_Programmer
         {
             if (this.rbtINPUTscript.Checked)
             {
-                this._INPUT_SOURCE = 0;
+                this._INPUT_SOURCE = SCRIPT_FILE;
                 this.Program_Button = 3;
                 this.Verify_Button = false;
             }
@@ -1697,7 +1697,7 @@ namespace PF0100_Programmer
         {
             if (this.rbtOUTPUThex.Checked)
             {
-                this._OUTPUT_TYPE = 1;
+                this._OUTPUT_TYPE = HEX_FILE;
             }
         }
 
@@ -1705,7 +1705,7 @@ namespace PF0100_Programmer
         {
             if (this.rbtOUTPUTreport.Checked)
             {
-                this._OUTPUT_TYPE = 4;
+                this._OUTPUT_TYPE = REPORT;
             }
         }
 
@@ -1713,7 +1713,7 @@ namespace PF0100_Programmer
         {
             if (this.rbtOUTPUTscript.Checked)
             {
-                this._OUTPUT_TYPE = 0;
+                this._OUTPUT_TYPE = SCRIPT_FILE;
             }
         }
 
@@ -1808,7 +1808,7 @@ namespace PF0100_Programmer
             set
             {
                 this._UPDATE_REG = value;
-                if ((this._UPDATE_REG & 1) > 0)
+                if ((this._UPDATE_REG & UPDATE_VPGM_SETPOINT) > 0)
                 {
                     this.lblVPGMsetpoint.ForeColor = Color.Red;
                 }
@@ -1891,7 +1891,7 @@ namespace PF0100_Programmer
         {
             this._VPGM_SETPOINT = this.strVPGMVolts2UI16(this.VPGMset[this.hsbVPGMsetpoint.Value]);
             this.lblVPGMsetpoint.Text = this.VPGMset[this.hsbVPGMsetpoint.Value] + " V";
-            Update_Register |= 1;
+            Update_Register |= UPDATE_VPGM_SETPOINT;
         }
     }
 }
