@@ -729,81 +729,80 @@ namespace PF0100_Programmer
 
         private ushort strVPGMVolts2UI16(string strVolts)
         {
-            string str;
             ushort num = 0;
-            if (((str = strVolts) != null) && (str == "7.7"))
+            if (strVolts == "7.7")
             {
                 num = 3153;
             }
-            if (((str = strVolts) != null) && (str == "7.8"))
+            if (strVolts == "7.8")
             {
                 num = 3194;
             }
-            if (((str = strVolts) != null) && (str == "7.9"))
+            if (strVolts == "7.9")
             {
                 num = 3235;
             }
-            if (((str = strVolts) != null) && (str == "8.0"))
+            if (strVolts == "8.0")
             {
                 num = 3276;
             }
-            if (((str = strVolts) != null) && (str == "8.1"))
+            if (strVolts == "8.1")
             {
                 num = 3317;
             }
-            if (((str = strVolts) != null) && (str == "8.2"))
+            if (strVolts == "8.2")
             {
                 num = 3358;
             }
-            if (((str = strVolts) != null) && (str == "8.3"))
+            if (strVolts == "8.3")
             {
                 num = 3399;
             }
-            if (((str = strVolts) != null) && (str == "8.4"))
+            if (strVolts == "8.4")
             {
                 num = 3440;
             }
-            if (((str = strVolts) != null) && (str == "8.5"))
+            if (strVolts == "8.5")
             {
                 num = 3481;
             }
-            if (((str = strVolts) != null) && (str == "8.6"))
+            if (strVolts == "8.6")
             {
                 num = 3522;
             }
-            if (((str = strVolts) != null) && (str == "8.7"))
+            if (strVolts == "8.7")
             {
                 num = 3563;
             }
-            if (((str = strVolts) != null) && (str == "8.8"))
+            if (strVolts == "8.8")
             {
                 num = 3604;
             }
-            if (((str = strVolts) != null) && (str == "8.9"))
+            if (strVolts == "8.9")
             {
                 num = 3645;
             }
-            if (((str = strVolts) != null) && (str == "9.0"))
+            if (strVolts == "9.0")
             {
                 num = 3686;
             }
-            if (((str = strVolts) != null) && (str == "9.1"))
+            if (strVolts == "9.1")
             {
                 num = 3727;
             }
-            if (((str = strVolts) != null) && (str == "9.2"))
+            if (strVolts == "9.2")
             {
                 num = 3768;
             }
-            if (((str = strVolts) != null) && (str == "9.3"))
+            if (strVolts == "9.3")
             {
                 num = 3809;
             }
-            if (((str = strVolts) != null) && (str == "9.4"))
+            if (strVolts == "9.4")
             {
                 num = 3850;
             }
-            if (((str = strVolts) != null) && (str == "9.5"))
+            if (strVolts == "9.5")
             {
                 num = 3891;
             }
