@@ -645,168 +645,168 @@ namespace PF0100_Programmer
 
         private string UI16tostrVPGMVolts(ushort UI16Volts)
         {
-            string str = "";
+            string strVolts = "";
             switch (UI16Volts)
             {
                 case 3153:
-                    str = "7.7";
+                    strVolts = "7.7";
                     break;
 
                 case 3194:
-                    str = "7.8";
+                    strVolts = "7.8";
                     break;
 
                 case 3235:
-                    str = "7.9";
+                    strVolts = "7.9";
                     break;
 
                 case 3276:
-                    str = "8.0";
+                    strVolts = "8.0";
                     break;
 
                 case 3317:
-                    str = "8.1";
+                    strVolts = "8.1";
                     break;
 
                 case 3358:
-                    str = "8.2";
+                    strVolts = "8.2";
                     break;
 
                 case 3399:
-                    str = "8.3";
+                    strVolts = "8.3";
                     break;
 
                 case 3440:
-                    str = "8.4";
+                    strVolts = "8.4";
                     break;
 
                 case 3481:
-                    str = "8.5";
+                    strVolts = "8.5";
                     break;
 
                 case 3522:
-                    str = "8.6";
+                    strVolts = "8.6";
                     break;
 
                 case 3563:
-                    str = "8.7";
+                    strVolts = "8.7";
                     break;
 
                 case 3604:
-                    str = "8.8";
+                    strVolts = "8.8";
                     break;
 
                 case 3645:
-                    str = "8.9";
+                    strVolts = "8.9";
                     break;
 
                 case 3686:
-                    str = "9.0";
+                    strVolts = "9.0";
                     break;
 
                 case 3727:
-                    str = "9.1";
+                    strVolts = "9.1";
                     break;
 
                 case 3768:
-                    str = "9.2";
+                    strVolts = "9.2";
                     break;
 
                 case 3809:
-                    str = "9.3";
+                    strVolts = "9.3";
                     break;
 
                 case 3850:
-                    str = "9.4";
+                    strVolts = "9.4";
                     break;
 
                 case 3891:
-                    str = "9.5";
+                    strVolts = "9.5";
                     break;
             }
-            return str;
+            return strVolts;
         }
 
         private ushort strVPGMVolts2UI16(string strVolts)
         {
-            ushort num = 0;
+            ushort UI16Volts = 0;
             if (strVolts == "7.7")
             {
-                num = 3153;
+                UI16Volts = 3153;
             }
             if (strVolts == "7.8")
             {
-                num = 3194;
+                UI16Volts = 3194;
             }
             if (strVolts == "7.9")
             {
-                num = 3235;
+                UI16Volts = 3235;
             }
             if (strVolts == "8.0")
             {
-                num = 3276;
+                UI16Volts = 3276;
             }
             if (strVolts == "8.1")
             {
-                num = 3317;
+                UI16Volts = 3317;
             }
             if (strVolts == "8.2")
             {
-                num = 3358;
+                UI16Volts = 3358;
             }
             if (strVolts == "8.3")
             {
-                num = 3399;
+                UI16Volts = 3399;
             }
             if (strVolts == "8.4")
             {
-                num = 3440;
+                UI16Volts = 3440;
             }
             if (strVolts == "8.5")
             {
-                num = 3481;
+                UI16Volts = 3481;
             }
             if (strVolts == "8.6")
             {
-                num = 3522;
+                UI16Volts = 3522;
             }
             if (strVolts == "8.7")
             {
-                num = 3563;
+                UI16Volts = 3563;
             }
             if (strVolts == "8.8")
             {
-                num = 3604;
+                UI16Volts = 3604;
             }
             if (strVolts == "8.9")
             {
-                num = 3645;
+                UI16Volts = 3645;
             }
             if (strVolts == "9.0")
             {
-                num = 3686;
+                UI16Volts = 3686;
             }
             if (strVolts == "9.1")
             {
-                num = 3727;
+                UI16Volts = 3727;
             }
             if (strVolts == "9.2")
             {
-                num = 3768;
+                UI16Volts = 3768;
             }
             if (strVolts == "9.3")
             {
-                num = 3809;
+                UI16Volts = 3809;
             }
             if (strVolts == "9.4")
             {
-                num = 3850;
+                UI16Volts = 3850;
             }
             if (strVolts == "9.5")
             {
-                num = 3891;
+                UI16Volts = 3891;
             }
-            return num;
+            return UI16Volts;
         }
 
         [DebuggerNonUserCode]
