@@ -672,14 +672,14 @@ namespace PF0100_Functional {
                 // The segment current comes from _PWRSEG_REG, so PwrSeg must have been written
                 // first for the limit text to match; the text is parsed with the invariant culture
                 // because it uses a '.' separator.
-                double temp = double.Parse(PwrSegByte2Iout((byte)(Byte2PwrSegIndex(_PWRSEG_REG))), System.Globalization.CultureInfo.InvariantCulture);
-                _IOUT_TEXT = temp.ToString("0.00");
+                double segmentCurrent = double.Parse(PwrSegByte2Iout((byte)(Byte2PwrSegIndex(_PWRSEG_REG))), System.Globalization.CultureInfo.InvariantCulture);
+                _IOUT_TEXT = segmentCurrent.ToString("0.00");
                 if (_ILIM) {
                     // Bit 0 picks the multiplier: a 2.000 A segment gives a limit of 3.00 A when
                     // set and 4.00 A when clear.
-                    _ILIM_TEXT = (temp * 1.5).ToString("0.00");
+                    _ILIM_TEXT = (segmentCurrent * 1.5).ToString("0.00");
                 } else {
-                    _ILIM_TEXT = (temp * 2).ToString("0.00");
+                    _ILIM_TEXT = (segmentCurrent * 2).ToString("0.00");
                 }
 
                 chbxILIM.Text = "Current Limit = " + _ILIM_TEXT + " A";
@@ -740,13 +740,13 @@ namespace PF0100_Functional {
                 }
                 // This setter takes the multiplier from the checkbox state rather than _ILIM, so a
                 // PSConfig write that follows will recompute the limit text from its own bit 0.
-                double temp = double.Parse(PwrSegByte2Iout((byte)(Byte2PwrSegIndex(_PWRSEG_REG))), System.Globalization.CultureInfo.InvariantCulture);
-                _IOUT_TEXT = temp.ToString("0.00");
+                double segmentCurrent = double.Parse(PwrSegByte2Iout((byte)(Byte2PwrSegIndex(_PWRSEG_REG))), System.Globalization.CultureInfo.InvariantCulture);
+                _IOUT_TEXT = segmentCurrent.ToString("0.00");
                 if (chbxILIM.Checked) {
-                    _ILIM_TEXT = (temp * 1.5).ToString("0.00");
+                    _ILIM_TEXT = (segmentCurrent * 1.5).ToString("0.00");
                     chbxILIM.Text = "Current Limit = " + _ILIM_TEXT + " A";
                 } else {
-                    _ILIM_TEXT = (temp * 2).ToString("0.00");
+                    _ILIM_TEXT = (segmentCurrent * 2).ToString("0.00");
                     chbxILIM.Text = "Current Limit = " + _ILIM_TEXT + " A";
                 }
             }
@@ -830,15 +830,15 @@ namespace PF0100_Functional {
                 // Reads the current from the first four characters of the power-segment label,
                 // e.g. "1.50 A" gives 1.50, so PwrSeg must have filled the label first or Parse
                 // throws.
-                double temp = double.Parse(lblPwrSeg.Text.Substring(0, 4), System.Globalization.CultureInfo.InvariantCulture);
+                double segmentCurrent = double.Parse(lblPwrSeg.Text.Substring(0, 4), System.Globalization.CultureInfo.InvariantCulture);
                 if (_ILIM) {
                     _CONFIG_REG = (byte)(_CONFIG_REG | 0X01);
                     chbxILIM.Checked = true;
-                    _ILIM_TEXT = (temp * 1.5).ToString("0.00");
+                    _ILIM_TEXT = (segmentCurrent * 1.5).ToString("0.00");
                 } else {
                     _CONFIG_REG = (byte)(_CONFIG_REG & 0XFE);
                     chbxILIM.Checked = false;
-                    _ILIM_TEXT = (temp * 2).ToString("0.00");
+                    _ILIM_TEXT = (segmentCurrent * 2).ToString("0.00");
                 }
                 chbxILIM.Text = "Current Limit = " + _ILIM_TEXT + " A";
             }
@@ -2523,13 +2523,13 @@ namespace PF0100_Functional {
             ConstructConfig();
             // Current comes from the stored power segment; e.g. SW1C at index 2 gives 1.700 A, so
             // the limit reads 2.55 A when checked and 3.40 A when not.
-            double temp = double.Parse(PwrSegByte2Iout((byte)(Byte2PwrSegIndex(_PWRSEG_REG))),System.Globalization.CultureInfo.InvariantCulture);
-            _IOUT_TEXT = temp.ToString("0.00");
+            double segmentCurrent = double.Parse(PwrSegByte2Iout((byte)(Byte2PwrSegIndex(_PWRSEG_REG))),System.Globalization.CultureInfo.InvariantCulture);
+            _IOUT_TEXT = segmentCurrent.ToString("0.00");
             if (_ILIM) {
-                _ILIM_TEXT = (temp * 1.5).ToString("0.00");
+                _ILIM_TEXT = (segmentCurrent * 1.5).ToString("0.00");
                 chbxILIM.Text = "Current Limit = " + _ILIM_TEXT +" A";
             } else {
-                _ILIM_TEXT = (temp * 2).ToString("0.00");
+                _ILIM_TEXT = (segmentCurrent * 2).ToString("0.00");
                 chbxILIM.Text = "Current Limit = " + _ILIM_TEXT + " A";
             }
 
@@ -2622,13 +2622,13 @@ namespace PF0100_Functional {
             }
             // The limit uses _ILIM, so a 2.500 A segment shows 3.75 A with the limit bit set and
             // 5.00 A without.
-            double temp = double.Parse(PwrSegByte2Iout((byte)(Byte2PwrSegIndex(_PWRSEG_REG))), System.Globalization.CultureInfo.InvariantCulture);
-            _IOUT_TEXT = temp.ToString("0.00");
+            double segmentCurrent = double.Parse(PwrSegByte2Iout((byte)(Byte2PwrSegIndex(_PWRSEG_REG))), System.Globalization.CultureInfo.InvariantCulture);
+            _IOUT_TEXT = segmentCurrent.ToString("0.00");
             if (_ILIM) {
-                _ILIM_TEXT = (temp * 1.5).ToString("0.00");
+                _ILIM_TEXT = (segmentCurrent * 1.5).ToString("0.00");
                 chbxILIM.Text = "Current Limit = " + _ILIM_TEXT + " A";
             } else {
-                _ILIM_TEXT = (temp * 2).ToString("0.00");
+                _ILIM_TEXT = (segmentCurrent * 2).ToString("0.00");
                 chbxILIM.Text = "Current Limit = " + _ILIM_TEXT + " A";
             }
 
