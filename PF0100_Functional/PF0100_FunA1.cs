@@ -1162,40 +1162,35 @@ namespace PF0100_Functional {
         private int VoltsRSW12Index(string volts) {
             // Array.IndexOf needs an exact match of the four-decimal text and returns -1 when it
             // finds none; the callers assign the result straight to a scroll bar Value.
-            int index = 0;
-            index = Array.IndexOf(Is_VR500 ? VR_SW1Range : SW1Range, volts);
+            int index = Array.IndexOf(Is_VR500 ? VR_SW1Range : SW1Range, volts);
             return index;
         }
 
         // VoltsRLIndex
         private int VoltsRL2Index(string volts) {
             // Low-range lookup: "0.6250" is at index 9, matching code 9.
-            int index = 0;
-            index = Array.IndexOf(SW24RangeLow, volts);
+            int index = Array.IndexOf(SW24RangeLow, volts);
             return index;
         }
 
         // VoltsRHIndex
         private int VoltsRH2Index(string volts) {
             // High-range lookup: "1.3000" is at index 10, matching code 10.
-            int index = 0;
-            index = Array.IndexOf(SW24RangeHigh, volts);
+            int index = Array.IndexOf(SW24RangeHigh, volts);
             return index;
         }
 
         // VoltsVTTRLIndex
         private int VoltsVTTRL2Index(string volts) {
             // Lookup in the halved low-range table used when VTT mode is on.
-            int index = 0;
-            index = Array.IndexOf(VTT_SW24RangeLow, volts);
+            int index = Array.IndexOf(VTT_SW24RangeLow, volts);
             return index;
         }
 
         // VoltsVTTRHIndex
         private int VoltsVTTRH2Index(string volts) {
             // Lookup in the halved high-range table used when VTT mode is on.
-            int index = 0;
-            index = Array.IndexOf(VTT_SW24RangeHigh, volts);
+            int index = Array.IndexOf(VTT_SW24RangeHigh, volts);
             return index;
         }
 
@@ -1899,8 +1894,7 @@ namespace PF0100_Functional {
 
         // Get_Mode
         private string GetMode() {
-            string Code = "";
-            Code = lblNormalMode.Text + "|" + lblStandbyMode.Text;
+            string Code = lblNormalMode.Text + "|" + lblStandbyMode.Text;
             return Code;
         }
         #endregion
