@@ -1858,44 +1858,44 @@ namespace PF0100_Functional {
         public string Byte2Mode(byte mode) {
             // Exact inverse of Mode2Byte for its nine codes; any other nibble returns an empty
             // string.
-            string Code = "";
+            string modes = "";
             switch (mode) {
                 case 0x00:
-                    Code = "OFF|OFF";
+                    modes = "OFF|OFF";
                     break;
                 case 0x01:
-                    Code = "PWM|OFF";
+                    modes = "PWM|OFF";
                     break;
                 case 0x03:
-                    Code = "PFM|OFF";
+                    modes = "PFM|OFF";
                     break;
                 case 0x04:
-                    Code = "APS|OFF";
+                    modes = "APS|OFF";
                     break;
                 case 0x05:
-                    Code = "PWM|PWM";
+                    modes = "PWM|PWM";
                     break;
                 case 0x06:
-                    Code = "PWM|APS";
+                    modes = "PWM|APS";
                     break;
                 case 0x08:
-                    Code = "APS|APS";
+                    modes = "APS|APS";
                     break;
                 case 0x0C:
-                    Code = "APS|PFM";
+                    modes = "APS|PFM";
                     break;
                 case 0x0D:
-                    Code = "PWM|PFM";
+                    modes = "PWM|PFM";
                     break;
             }
 
-            return Code;
+            return modes;
         }//end public string Byte2Mode
 
         // Get_Mode
         private string GetMode() {
-            string Code = lblNormalMode.Text + "|" + lblStandbyMode.Text;
-            return Code;
+            string modes = lblNormalMode.Text + "|" + lblStandbyMode.Text;
+            return modes;
         }
         #endregion
 
@@ -1936,27 +1936,27 @@ namespace PF0100_Functional {
         public string Byte2DVS(byte dvs) {
             // Index-to-string inverse of DVS2Byte; only 0-3 are listed, and other values give an
             // empty string.
-            string Code = "";
+            string text = "";
             try {
 
                 switch (dvs) {
                     case 0:
-                        Code = "12.5000";
+                        text = "12.5000";
                         break;
                     case 1:
-                        Code = "6.2500";
+                        text = "6.2500";
                         break;
                     case 2:
-                        Code = "3.1250";
+                        text = "3.1250";
                         break;
                     case 3:
-                        Code = "1.5625";
+                        text = "1.5625";
                         break;
                 }
             } catch (Exception e) {
                 MessageBox.Show(e.Message);
             }
-            return Code;
+            return text;
 
         }//end Byte2DVS
         #endregion
@@ -1996,27 +1996,27 @@ namespace PF0100_Functional {
         // Byte2Phase
         public string Byte2Phase(byte config) {
             // Two-bit code to degrees in 90-degree steps; values above 3 give an empty string.
-            string Code = "";
+            string text = "";
             try {
 
                 switch (config) {
                     case 0:
-                        Code = "0";
+                        text = "0";
                         break;
                     case 1:
-                        Code = "90";
+                        text = "90";
                         break;
                     case 2:
-                        Code = "180";
+                        text = "180";
                         break;
                     case 3:
-                        Code = "270";
+                        text = "270";
                         break;
                 }
             } catch (Exception e) {
                 MessageBox.Show(e.Message);
             }
-            return Code;
+            return text;
 
         }//end Byte2Phase
         #endregion
@@ -2054,24 +2054,24 @@ namespace PF0100_Functional {
         public string Byte2Fsw(byte config) {
             // Code to MHz text; 3 and above give an empty string, which is why the PSConfig setter
             // folds 3 onto 2.
-            string Code = "";
+            string text = "";
             try {
 
                 switch (config) {
                     case 0:
-                        Code = "1.0";
+                        text = "1.0";
                         break;
                     case 1:
-                        Code = "2.0";
+                        text = "2.0";
                         break;
                     case 2:
-                        Code = "4.0";
+                        text = "4.0";
                         break;
                 }
             } catch (Exception e) {
                 MessageBox.Show(e.Message);
             }
-            return Code;
+            return text;
 
         }//end Byte2Fsw
         #endregion
@@ -2083,40 +2083,40 @@ namespace PF0100_Functional {
             // name; the currents match the PSeg_ label tables, e.g. SW2 at index 2 gives "0.630"
             // with Is_VR500 and "1.250" without. An index above 3 or an unlisted name returns an
             // empty string, which double.Parse in every caller rejects.
-            string Code = "";
+            string current = "";
             switch (pwr) {
                 case 0:
                     switch (_SUPPLY_NAME) {
                         case "SW1":
-                            Code = "1.800";
+                            current = "1.800";
                             break;
                         case "SW1AB":
-                            Code = "1.000";
+                            current = "1.000";
                             break;
                         case "SW1C":
-                            Code = "0.900";
+                            current = "0.900";
                             break;
                         case "SW2":
                             if (_IS_VR500) {
-                                Code = "0.380";
+                                current = "0.380";
                             } else {
-                                Code = "0.750";
+                                current = "0.750";
                             }
                             break;
                         case "SW3":
-                            Code = "1.000";
+                            current = "1.000";
                             break;
                         case "SW3A":
-                            Code = "0.500";
+                            current = "0.500";
                             break;
                         case "SW3B":
-                            Code = "0.500";
+                            current = "0.500";
                             break;
                         case "SW4":
                             if (_IS_VR500) {
-                                Code = "0.500";
+                                current = "0.500";
                             } else {
-                                Code = "0.500";
+                                current = "0.500";
                             }
                             break;
                     }
@@ -2124,35 +2124,35 @@ namespace PF0100_Functional {
                 case 1:
                     switch (_SUPPLY_NAME) {
                         case "SW1":
-                            Code = "3.600";
+                            current = "3.600";
                             break;
                         case "SW1AB":
-                            Code = "2.000";
+                            current = "2.000";
                             break;
                         case "SW1C":
-                            Code = "1.200";
+                            current = "1.200";
                             break;
                         case "SW2":
                             if (_IS_VR500) {
-                                Code = "0.750";
+                                current = "0.750";
                             } else {
-                                Code = "1.500";
+                                current = "1.500";
                             }
                             break;
                         case "SW3":
-                            Code = "2.000";
+                            current = "2.000";
                             break;
                         case "SW3A":
-                            Code = "1.000";
+                            current = "1.000";
                             break;
                         case "SW3B":
-                            Code = "1.000";
+                            current = "1.000";
                             break;
                         case "SW4":
                             if (_IS_VR500) {
-                                Code = "0.750";
+                                current = "0.750";
                             } else {
-                                Code = "0.750";
+                                current = "0.750";
                             }
                             break;
                     }
@@ -2160,35 +2160,35 @@ namespace PF0100_Functional {
                 case 2:
                     switch (_SUPPLY_NAME) {
                         case "SW1":
-                            Code = "2.700";
+                            current = "2.700";
                             break;
                         case "SW1AB":
-                            Code = "1.500";
+                            current = "1.500";
                             break;
                         case "SW1C":
-                            Code = "1.700";
+                            current = "1.700";
                             break;
                         case "SW2":
                             if (_IS_VR500) {
-                                Code = "0.630";
+                                current = "0.630";
                             } else {
-                                Code = "1.250";
+                                current = "1.250";
                             }
                             break;
                         case "SW3":
-                            Code = "1.500";
+                            current = "1.500";
                             break;
                         case "SW3A":
-                            Code = "0.750";
+                            current = "0.750";
                             break;
                         case "SW3B":
-                            Code = "0.750";
+                            current = "0.750";
                             break;
                         case "SW4":
                             if (_IS_VR500) {
-                                Code = "0.750";
+                                current = "0.750";
                             } else {
-                                Code = "0.750";
+                                current = "0.750";
                             }
                             break;
                     }
@@ -2196,64 +2196,64 @@ namespace PF0100_Functional {
                 case 3:
                     switch (_SUPPLY_NAME) {
                         case "SW1":
-                            Code = "4.500";
+                            current = "4.500";
                             break;
                         case "SW1AB":
-                            Code = "2.500";
+                            current = "2.500";
                             break;
                         case "SW1C":
-                            Code = "2.000";
+                            current = "2.000";
                             break;
                         case "SW2":
                             if (_IS_VR500) {
-                                Code = "1.000";
+                                current = "1.000";
                             } else {
-                                Code = "2.000";
+                                current = "2.000";
                             }
                             break;
                         case "SW3":
-                            Code = "2.500";
+                            current = "2.500";
                             break;
                         case "SW3A":
-                            Code = "1.250";
+                            current = "1.250";
                             break;
                         case "SW3B":
-                            Code = "1.250";
+                            current = "1.250";
                             break;
                         case "SW4":
                             if (_IS_VR500) {
-                                Code = "1.000";
+                                current = "1.000";
                             } else {
-                                Code = "1.000";
+                                current = "1.000";
                             }
                             break;
                     }
                     break;
             }
 
-            return Code;
+            return current;
         }//end PwrSegByte2Iout
 
         // Byte2PwrSegIndex
         public int Byte2PwrSegIndex(byte pwrseg) {
             // Only the low three bits count: 1, 3, 5 and 7 give indexes 0 to 3, so 0x07 and 0x0F
             // both give 3, while any even pattern gives 0.
-            int Code = 0;
+            int index = 0;
             switch (pwrseg & 0X07) {
                 case 0x01:
-                    Code = 0;
+                    index = 0;
                     break;
                 case 0x03:
-                    Code = 1;
+                    index = 1;
                     break;
                 case 0x05:
-                    Code = 2;
+                    index = 2;
                     break;
                 case 0x07:
-                    Code = 3;
+                    index = 3;
                     break;
             }
-            return Code;
+            return index;
         }// end Byte2PwrSegIndex
 
         // Index2PwrSeg
