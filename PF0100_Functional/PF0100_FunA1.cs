@@ -1196,15 +1196,15 @@ namespace PF0100_Functional {
 
         #region "===SW1 Conversion Functions==="
         // Byte2Volts
-        public string SW1Byte2Volts(byte volts) {
+        public string SW1Byte2Volts(byte code) {
             string text = "";
             double value = 0;
             // Codes 0x00 to 0x0C all read as 0.625 V, the value code 0x0D gives by the formula (13
             // * 0.025 + 0.3); from 0x0D up each step adds 25 mV.
-            if (volts < 0x0D) {
+            if (code < 0x0D) {
                 value = 0.625;
             } else {
-                value = (volts * 0.025) + 0.3;
+                value = (code * 0.025) + 0.3;
             }
             // Formatting to four decimals absorbs floating-point error, so 32 * 0.025 + 0.3 prints
             // as "1.1000" and matches the table strings exactly.
@@ -1418,15 +1418,15 @@ namespace PF0100_Functional {
 
         #region "===SW2/4 Conversion Functions==="
         // Byte2Volts
-        public string SW24RLByte2Volts(byte volts) {
+        public string SW24RLByte2Volts(byte code) {
             string text = "";
             double value = 0;
             // In VTT mode the low-range result is halved: code 0x10 gives (16 * 0.025 + 0.4) / 2 =
             // 0.4000 instead of 0.8000.
             if(_VTT){
-                value=(volts * 0.025 +0.4)/2;
+                value=(code * 0.025 +0.4)/2;
             }else{
-                value = volts * 0.025 + 0.4;
+                value = code * 0.025 + 0.4;
             }
             
             text = value.ToString("0.0000");
@@ -1636,15 +1636,15 @@ namespace PF0100_Functional {
         }
 
         // Byte2Volts
-        public string SW24RHByte2Volts(byte volts) {
+        public string SW24RHByte2Volts(byte code) {
             string text = "";
             double value = 0;
             // High range uses 50 mV steps from 0.8 V: code 0x0A gives 1.3000, or 0.6500 when
             // halved in VTT mode.
             if(_VTT){
-                value = (volts * 0.05 + 0.8)/2;
+                value = (code * 0.05 + 0.8)/2;
             }else{
-                value = volts * 0.05 + 0.8;
+                value = code * 0.05 + 0.8;
             }
             
             text = value.ToString("0.0000");
@@ -1994,12 +1994,12 @@ namespace PF0100_Functional {
 
 
         // Byte2Phase
-        public string Byte2Phase(byte config) {
+        public string Byte2Phase(byte phase) {
             // Two-bit code to degrees in 90-degree steps; values above 3 give an empty string.
             string text = "";
             try {
 
-                switch (config) {
+                switch (phase) {
                     case 0:
                         text = "0";
                         break;
@@ -2051,13 +2051,13 @@ namespace PF0100_Functional {
 
 
         // Byte2Fsw
-        public string Byte2Fsw(byte config) {
+        public string Byte2Fsw(byte fsw) {
             // Code to MHz text; 3 and above give an empty string, which is why the PSConfig setter
             // folds 3 onto 2.
             string text = "";
             try {
 
-                switch (config) {
+                switch (fsw) {
                     case 0:
                         text = "1.0";
                         break;
@@ -2078,13 +2078,13 @@ namespace PF0100_Functional {
 
         #region "===Power Segment/Current Conversion Functions==="
         // PwrSegByte2Iout
-        public string PwrSegByte2Iout(byte pwr) {
+        public string PwrSegByte2Iout(byte segIndex) {
             // Outer switch is the segment index from Byte2PwrSegIndex, inner switch the supply
             // name; the currents match the PSeg_ label tables, e.g. SW2 at index 2 gives "0.630"
             // with Is_VR500 and "1.250" without. An index above 3 or an unlisted name returns an
             // empty string, which double.Parse in every caller rejects.
             string current = "";
-            switch (pwr) {
+            switch (segIndex) {
                 case 0:
                     switch (_SUPPLY_NAME) {
                         case "SW1":
