@@ -269,14 +269,12 @@ namespace PF0100_Functional_2
 
         private int VoltsBoostIndex(String volts)
         {
-            int _index = 0;
-            _index = Array.IndexOf(Boost, volts);
+            int _index = Array.IndexOf(Boost, volts);
             return _index;
         }
         private int ModeIndex(String mod)
         {
-            int _index = 0;
-            _index = Array.IndexOf(Mode, mod);
+            int _index = Array.IndexOf(Mode, mod);
             return _index;
         }
 
