@@ -254,17 +254,17 @@ namespace PF0100_Functional_2
         }
         public String Byte2Mode(Byte mode)
         {
-            String _vdata = "";
+            String _strmode = "";
 
             switch (mode)
             {
-                case 0x00: { _vdata = "OFF"; break; }
-                case 0x01: { _vdata = "PFM"; break; }
-                case 0x02: { _vdata = "AUTO"; break; }
-                case 0x03: { _vdata = "APS"; break; }
+                case 0x00: { _strmode = "OFF"; break; }
+                case 0x01: { _strmode = "PFM"; break; }
+                case 0x02: { _strmode = "AUTO"; break; }
+                case 0x03: { _strmode = "APS"; break; }
                 default: { break; }
             }
-            return _vdata;
+            return _strmode;
         }
 
         private int VoltsBoostIndex(String volts)
