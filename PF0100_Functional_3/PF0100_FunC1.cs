@@ -617,15 +617,13 @@ namespace PF0100_Functional_3
 
         int VoltsL12Index(String volts)
         {
-            int index = 0;
-            index = Array.IndexOf(LVOUT12, volts);
+            int index = Array.IndexOf(LVOUT12, volts);
             return index;
         }
 
         int VoltsL36Index(String volts)
         {
-            int index = 0;
-            index = Array.IndexOf(LVOUT36, volts);
+            int index = Array.IndexOf(LVOUT36, volts);
             return index;
         }
     #endregion
