@@ -1387,9 +1387,7 @@ namespace VR500_Functional_SWRegs
         /// </summary>
         private int SW1strVolts2Index(string volts)
         {
-            int a = 0;
-            a = Array.IndexOf<string>(VR_SW1Range, volts);
-            return a;
+            return Array.IndexOf<string>(VR_SW1Range, volts);
         }
 
         /// <summary>
@@ -1398,9 +1396,7 @@ namespace VR500_Functional_SWRegs
         /// </summary>
         private int SW2RLstrVolts2Index(string volts)
         {
-            int a = 0;
-            a = Array.IndexOf<string>(VR_SW2RangeLow, volts);
-            return a;
+            return Array.IndexOf<string>(VR_SW2RangeLow, volts);
         }
 
         /// <summary>
@@ -1409,51 +1405,37 @@ namespace VR500_Functional_SWRegs
         /// </summary>
         private int SW2RHstrVolts2Index(string volts)
         {
-            int a = 0;
-            a = Array.IndexOf<string>(VR_SW2RangeHigh, volts);
-            return a;
+            return Array.IndexOf<string>(VR_SW2RangeHigh, volts);
         }
 
         private int SW3RLstrVolts2Index(string volts)
         {
-            int a = 0;
-            a = Array.IndexOf<string>(VR_SW3RangeLow, volts);
-            return a;
+            return Array.IndexOf<string>(VR_SW3RangeLow, volts);
         }
 
         private int SW3RHstrVolts2Index(string volts)
         {
-            int a = 0;
-            a = Array.IndexOf<string>(VR_SW3RangeHigh, volts);
-            return a;
+            return Array.IndexOf<string>(VR_SW3RangeHigh, volts);
         }
 
         private int SW4RLstrVolts2Index(string volts)
         {
-            int a = 0;
-            a = Array.IndexOf<string>(VR_SW4RangeLow, volts);
-            return a;
+            return Array.IndexOf<string>(VR_SW4RangeLow, volts);
         }
 
         private int SW4RHstrVolts2Index(string volts)
         {
-            int a = 0;
-            a = Array.IndexOf<string>(VR_SW4RangeHigh, volts);
-            return a;
+            return Array.IndexOf<string>(VR_SW4RangeHigh, volts);
         }
 
         private int VTTRLstrVolts2Index(string volts)
         {
-            int a = 0;
-            a = Array.IndexOf<string>(VTT_SW4RangeLow, volts);
-            return a;
+            return Array.IndexOf<string>(VTT_SW4RangeLow, volts);
         }
 
         private int VTTRHstrVolts2Index(string volts)
         {
-            int a = 0;
-            a = Array.IndexOf<string>(VTT_SW4RangeHigh, volts);
-            return a;
+            return Array.IndexOf<string>(VTT_SW4RangeHigh, volts);
         }
         #endregion
 
@@ -2051,10 +2033,7 @@ namespace VR500_Functional_SWRegs
         /// </summary>
         private string GetMode()
         {
-            string modes = "";
-
-
-            modes = lblNormalMode.Text + "|" + lblStandbyMode.Text;
+            string modes = lblNormalMode.Text + "|" + lblStandbyMode.Text;
 
             return modes;
         }
