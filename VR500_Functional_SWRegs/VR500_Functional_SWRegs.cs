@@ -893,10 +893,10 @@ namespace VR500_Functional_SWRegs
                 // keeps '.' as the decimal point of the table strings. For a name other than
                 // SW1-SW4 the table returns an empty string and double.Parse throws
                 // FormatException.
-                double tempdbl = double.Parse(PwrSegByte2Iout((byte)Byte2PwrSegIndex(_PWRSEG_REG)), CultureInfo.InvariantCulture);
-                _IOUT_TEXT = tempdbl.ToString("0.00");
-                if(_ILIM) _ILIM_TEXT = (tempdbl * 1.5).ToString("0.00");
-                else _ILIM_TEXT = (tempdbl * 2.0).ToString("0.00");
+                double ioutAmps = double.Parse(PwrSegByte2Iout((byte)Byte2PwrSegIndex(_PWRSEG_REG)), CultureInfo.InvariantCulture);
+                _IOUT_TEXT = ioutAmps.ToString("0.00");
+                if(_ILIM) _ILIM_TEXT = (ioutAmps * 1.5).ToString("0.00");
+                else _ILIM_TEXT = (ioutAmps * 2.0).ToString("0.00");
                 chbxILIM.Text = "Current Limit = " + _ILIM_TEXT + " A";
 
                 lblDVS.Text = Byte2DVS(_DVS) + " mV/us";
@@ -939,18 +939,18 @@ namespace VR500_Functional_SWRegs
                         lblPwrSeg.Text = VR500_SW4_PSeg[Byte2PwrSegIndex(_PWRSEG_REG)] + " A";
                         break;
                 }
-                double tempdbl = double.Parse(PwrSegByte2Iout((byte)Byte2PwrSegIndex(_PWRSEG_REG)), CultureInfo.InvariantCulture);
-                _IOUT_TEXT = tempdbl.ToString("0.00");
+                double ioutAmps = double.Parse(PwrSegByte2Iout((byte)Byte2PwrSegIndex(_PWRSEG_REG)), CultureInfo.InvariantCulture);
+                _IOUT_TEXT = ioutAmps.ToString("0.00");
                 // Reads the checkbox rather than _ILIM; the two agree once any ILIM change has
                 // gone through chbxILIM_CheckedChanged.
                 if (chbxILIM.Checked)
                 {
-                    _ILIM_TEXT = (tempdbl * 1.5).ToString("0.00");
+                    _ILIM_TEXT = (ioutAmps * 1.5).ToString("0.00");
                     chbxILIM.Text = "Current Limit = " + _ILIM_TEXT + " A";
                 }
                 else
                 {
-                    _ILIM_TEXT = (tempdbl * 2.0).ToString("0.00");
+                    _ILIM_TEXT = (ioutAmps * 2.0).ToString("0.00");
                     chbxILIM.Text = "Current Limit = " + _ILIM_TEXT + " A";
                 }
             }
@@ -1054,7 +1054,7 @@ namespace VR500_Functional_SWRegs
             set
             {
                 _ILIM = value;
-                double tempdbl = double.Parse(lblPwrSeg.Text.Substring(0, 4), CultureInfo.InvariantCulture);
+                double ioutAmps = double.Parse(lblPwrSeg.Text.Substring(0, 4), CultureInfo.InvariantCulture);
                 if (_ILIM)
                 {
                     // Changing Checked below runs chbxILIM_CheckedChanged, which rebuilds
@@ -1062,13 +1062,13 @@ namespace VR500_Functional_SWRegs
                     // line after the if then writes the text again from this setter's own value.
                     _CONFIG_REG |= 0x01;
                     chbxILIM.Checked = true;
-                    _ILIM_TEXT = (tempdbl * 1.5).ToString("0.00");
+                    _ILIM_TEXT = (ioutAmps * 1.5).ToString("0.00");
                 }
                 else
                 {
                     _CONFIG_REG &= 0xFE;
                     chbxILIM.Checked = false;
-                    _ILIM_TEXT = (tempdbl * 2.0).ToString("0.00");
+                    _ILIM_TEXT = (ioutAmps * 2.0).ToString("0.00");
                 }
                 chbxILIM.Text = "Current Limit = " + _ILIM_TEXT + " A";
             }
@@ -2242,23 +2242,23 @@ namespace VR500_Functional_SWRegs
         /// </summary>
         public int Byte2PwrSegIndex(byte pwrseg)
         {
-            int a = 0;
+            int index = 0;
             switch (pwrseg & 0x07)
             {
                 case 0x01:
-                    a = 0;
+                    index = 0;
                     break;
                 case 0x03:
-                    a = 1;
+                    index = 1;
                     break;
                 case 0x05:
-                    a = 2;
+                    index = 2;
                     break;
                 case 0x07:
-                    a = 3;
+                    index = 3;
                     break;
             }
-            return a;
+            return index;
         }
 
         /// <summary>
@@ -2620,16 +2620,16 @@ namespace VR500_Functional_SWRegs
                 _ILIM = false;
             ConstructConfig();
 
-            double tempdbl = double.Parse(PwrSegByte2Iout((byte)Byte2PwrSegIndex(_PWRSEG_REG)), CultureInfo.InvariantCulture);
-            _IOUT_TEXT = tempdbl.ToString("0.00");
+            double ioutAmps = double.Parse(PwrSegByte2Iout((byte)Byte2PwrSegIndex(_PWRSEG_REG)), CultureInfo.InvariantCulture);
+            _IOUT_TEXT = ioutAmps.ToString("0.00");
             if (_ILIM)
             {
-                _ILIM_TEXT = (tempdbl * 1.5).ToString("0.00");
+                _ILIM_TEXT = (ioutAmps * 1.5).ToString("0.00");
                 chbxILIM.Text = "Current Limit = " + _ILIM_TEXT + " A";
             }
             else
             {
-                _ILIM_TEXT = (tempdbl * 2.0).ToString("0.00");
+                _ILIM_TEXT = (ioutAmps * 2.0).ToString("0.00");
                 chbxILIM.Text = "Current Limit = " + _ILIM_TEXT + " A";
             }
             Update_Register |= UPDATE_ILIM;
@@ -2698,16 +2698,16 @@ namespace VR500_Functional_SWRegs
                     lblPwrSeg.Text = VR500_SW4_PSeg[hsbPowerSeg.Value] + " A";
                     break;
             }
-            double tempdbl = double.Parse(PwrSegByte2Iout((byte)Byte2PwrSegIndex(_PWRSEG_REG)), CultureInfo.InvariantCulture);
-            _IOUT_TEXT = tempdbl.ToString("0.00");
+            double ioutAmps = double.Parse(PwrSegByte2Iout((byte)Byte2PwrSegIndex(_PWRSEG_REG)), CultureInfo.InvariantCulture);
+            _IOUT_TEXT = ioutAmps.ToString("0.00");
             if (_ILIM)
             {
-                _ILIM_TEXT = (tempdbl * 1.5).ToString("0.00");
+                _ILIM_TEXT = (ioutAmps * 1.5).ToString("0.00");
                 chbxILIM.Text = "Current Limit = " + _ILIM_TEXT + " A";
             }
             else
             {
-                _ILIM_TEXT = (tempdbl * 2.0).ToString("0.00");
+                _ILIM_TEXT = (ioutAmps * 2.0).ToString("0.00");
                 chbxILIM.Text = "Current Limit = " + _ILIM_TEXT + " A";
             }
             Update_Register |= UPDATE_PWRSEG;
