@@ -2121,12 +2121,12 @@ namespace VR500_Functional_SWRegs
         /// <summary>
         /// Degrees = code × 90 for codes 0-3; larger codes give "".
         /// </summary>
-        public string Byte2Phase(byte config)
+        public string Byte2Phase(byte phase)
         {
             string scp = "";
             try
             {
-                switch (config)
+                switch (phase)
                 {
                     case 0: scp = "0"; break;
                     case 1: scp = "90"; break;
@@ -2167,12 +2167,12 @@ namespace VR500_Functional_SWRegs
         /// Inverse of Fsw2Byte; code 3 and above give "", which is why the PSConfig setter folds 3
         /// onto 2.
         /// </summary>
-        public string Byte2Fsw(byte config)
+        public string Byte2Fsw(byte fsw)
         {
             string sfsw = "";
             try
             {
-                switch (config)
+                switch (fsw)
                 {
                     case 0: sfsw = "1.0"; break;
                     case 1: sfsw = "2.0"; break;
@@ -2191,49 +2191,49 @@ namespace VR500_Functional_SWRegs
         /// Byte2PwrSegIndex first. The values match the VR500_SWn_PSeg arrays with a third decimal.
         /// An unlisted index or supply name gives "", and the callers' double.Parse throws on that.
         /// </summary>
-        public string PwrSegByte2Iout(byte pwr)
+        public string PwrSegByte2Iout(byte index)
         {
-            string pseg = "";
-            switch (pwr)
+            string iout = "";
+            switch (index)
             {
                 case 0x00:
                     switch (_SUPPLY_NAME)
                     {
-                        case "SW1": pseg = "1.800"; break;
-                        case "SW2": pseg = "0.380"; break;
-                        case "SW3": pseg = "1.000"; break;
-                        case "SW4": pseg = "0.500"; break;
+                        case "SW1": iout = "1.800"; break;
+                        case "SW2": iout = "0.380"; break;
+                        case "SW3": iout = "1.000"; break;
+                        case "SW4": iout = "0.500"; break;
                     }
                     break;
                 case 0x01:
                     switch (_SUPPLY_NAME)
                     {
-                        case "SW1": pseg = "3.600"; break;
-                        case "SW2": pseg = "0.750"; break;
-                        case "SW3": pseg = "2.000"; break;
-                        case "SW4": pseg = "0.750"; break;
+                        case "SW1": iout = "3.600"; break;
+                        case "SW2": iout = "0.750"; break;
+                        case "SW3": iout = "2.000"; break;
+                        case "SW4": iout = "0.750"; break;
                     }
                     break;
                 case 0x02:
                     switch (_SUPPLY_NAME)
                     {
-                        case "SW1": pseg = "2.700"; break;
-                        case "SW2": pseg = "0.630"; break;
-                        case "SW3": pseg = "1.500"; break;
-                        case "SW4": pseg = "0.750"; break;
+                        case "SW1": iout = "2.700"; break;
+                        case "SW2": iout = "0.630"; break;
+                        case "SW3": iout = "1.500"; break;
+                        case "SW4": iout = "0.750"; break;
                     }
                     break;
                 case 0x03:
                     switch (_SUPPLY_NAME)
                     {
-                        case "SW1": pseg = "4.500"; break;
-                        case "SW2": pseg = "1.000"; break;
-                        case "SW3": pseg = "2.500"; break;
-                        case "SW4": pseg = "1.000"; break;
+                        case "SW1": iout = "4.500"; break;
+                        case "SW2": iout = "1.000"; break;
+                        case "SW3": iout = "2.500"; break;
+                        case "SW4": iout = "1.000"; break;
                     }
                     break;
             }
-            return pseg;
+            return iout;
         }
 
         /// <summary>
