@@ -510,8 +510,8 @@ namespace PF0100_Interrupts
             // what created the GUI, you need to use the Invoke() method.
             // Parameters are passed with an object array.
             object[] parameters = new object[] { state };
-            MarshalToLED AccessListBox = new MarshalToLED(AccessLED);
-            this.Invoke(AccessListBox, parameters);
+            MarshalToLED ledAccess = new MarshalToLED(AccessLED);
+            this.Invoke(ledAccess, parameters);
         }
         private void AccessLED(bool state)
         {
