@@ -534,9 +534,7 @@ namespace VR500_Interrupts_2
 
             myArray[0] = state;
 
-            MarshalToLED method = null;
-
-            method = this.AccessLED;
+            MarshalToLED method = this.AccessLED;
 
             this.Invoke(method, myArray);
 
