@@ -530,13 +530,13 @@ namespace VR500_Interrupts_2
 
         private void MyMarshalToLED(bool state)
         {
-            object[] myArray = new object[1];
+            object[] parameters = new object[1];
 
-            myArray[0] = state;
+            parameters[0] = state;
 
             MarshalToLED method = this.AccessLED;
 
-            this.Invoke(method, myArray);
+            this.Invoke(method, parameters);
 
         }
 
