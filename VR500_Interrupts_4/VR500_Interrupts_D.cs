@@ -406,8 +406,7 @@ namespace VR500_Interrupts_4
         private void MyMarshalToLED(bool state)
         {
             object[] args = { state };
-            MarshalToLED LEDState = null;
-            LEDState = new MarshalToLED(AccessLED);
+            MarshalToLED LEDState = new MarshalToLED(AccessLED);
             this.Invoke(LEDState, args);
         }
 
