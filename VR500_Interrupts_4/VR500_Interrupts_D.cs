@@ -406,8 +406,8 @@ namespace VR500_Interrupts_4
         private void MyMarshalToLED(bool state)
         {
             object[] args = { state };
-            MarshalToLED LEDState = new MarshalToLED(AccessLED);
-            this.Invoke(LEDState, args);
+            MarshalToLED ledAccess = new MarshalToLED(AccessLED);
+            this.Invoke(ledAccess, args);
         }
 
         private void AccessLED(bool state)
