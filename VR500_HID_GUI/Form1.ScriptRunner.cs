@@ -54,15 +54,15 @@ namespace VR500_HID_GUI
                                     UpdateScriptLog("SW1 Vsleep SET to " + sections[2].TrimEnd() + " Volts");
                                     break;
                                 case "MODE_NORM":
-                                    string shit_A = (sections[2].TrimEnd() + Byte2Mode(Get_VR500(I2CAddress, 49)).Substring(3, 4));
-                                    Send_VR500(I2CAddress, 49, Mode2Byte(shit_A));
-                                    MyMarshalToPF0100(49, Mode2Byte(shit_A));
+                                    string modesNewNorm = (sections[2].TrimEnd() + Byte2Mode(Get_VR500(I2CAddress, 49)).Substring(3, 4));
+                                    Send_VR500(I2CAddress, 49, Mode2Byte(modesNewNorm));
+                                    MyMarshalToPF0100(49, Mode2Byte(modesNewNorm));
                                     UpdateScriptLog("SW1 Mode Normal SET to " + sections[2].TrimEnd());
                                     break;
                                 case "MODE_STBY":
-                                    string shit_B = (Byte2Mode(Get_VR500(I2CAddress, 49)).Substring(0, 4) + sections[2].TrimEnd());
-                                    Send_VR500(I2CAddress, 49, Mode2Byte(shit_B));
-                                    MyMarshalToPF0100(49, Mode2Byte(shit_B));
+                                    string modesNewStby = (Byte2Mode(Get_VR500(I2CAddress, 49)).Substring(0, 4) + sections[2].TrimEnd());
+                                    Send_VR500(I2CAddress, 49, Mode2Byte(modesNewStby));
+                                    MyMarshalToPF0100(49, Mode2Byte(modesNewStby));
                                     UpdateScriptLog("SW1 Mode Standby SET to " + sections[2].TrimEnd());
                                     break;
                                 case "OMODE":
@@ -181,15 +181,15 @@ namespace VR500_HID_GUI
                                     UpdateScriptLog("SW2 Vsleep SET to " + sections[2].TrimEnd() + " Volts");
                                     break;
                                 case "MODE_NORM":
-                                    string shit_A = (sections[2].TrimEnd() + Byte2Mode(Get_VR500(I2CAddress, 56)).Substring(3, 4));
-                                    Send_VR500(I2CAddress, 56, Mode2Byte(shit_A));
-                                    MyMarshalToPF0100(56, Mode2Byte(shit_A));
+                                    string modesNewNorm = (sections[2].TrimEnd() + Byte2Mode(Get_VR500(I2CAddress, 56)).Substring(3, 4));
+                                    Send_VR500(I2CAddress, 56, Mode2Byte(modesNewNorm));
+                                    MyMarshalToPF0100(56, Mode2Byte(modesNewNorm));
                                     UpdateScriptLog("SW2 Mode Normal SET to " + sections[2].TrimEnd());
                                     break;
                                 case "MODE_STBY":
-                                    string shit_B = (Byte2Mode(Get_VR500(I2CAddress, 56)).Substring(0, 4) + sections[2].TrimEnd());
-                                    Send_VR500(I2CAddress, 56, Mode2Byte(shit_B));
-                                    MyMarshalToPF0100(56, Mode2Byte(shit_B));
+                                    string modesNewStby = (Byte2Mode(Get_VR500(I2CAddress, 56)).Substring(0, 4) + sections[2].TrimEnd());
+                                    Send_VR500(I2CAddress, 56, Mode2Byte(modesNewStby));
+                                    MyMarshalToPF0100(56, Mode2Byte(modesNewStby));
                                     UpdateScriptLog("SW2 Mode Standby SET to " + sections[2].TrimEnd());
                                     break;
                                 case "OMODE":
@@ -303,15 +303,15 @@ namespace VR500_HID_GUI
                                     UpdateScriptLog("SW3 Vsleep SET to " + sections[2].TrimEnd() + " Volts");
                                     break;
                                 case "MODE_NORM":
-                                    string shit_A = (sections[2].TrimEnd() + Byte2Mode(Get_VR500(I2CAddress, 63)).Substring(3, 4));
-                                    Send_VR500(I2CAddress, 63, Mode2Byte(shit_A));
-                                    MyMarshalToPF0100(63, Mode2Byte(shit_A));
+                                    string modesNewNorm = (sections[2].TrimEnd() + Byte2Mode(Get_VR500(I2CAddress, 63)).Substring(3, 4));
+                                    Send_VR500(I2CAddress, 63, Mode2Byte(modesNewNorm));
+                                    MyMarshalToPF0100(63, Mode2Byte(modesNewNorm));
                                     UpdateScriptLog("SW3 Mode Normal SET to " + sections[2].TrimEnd());
                                     break;
                                 case "MODE_STBY":
-                                    string shit_B = (Byte2Mode(Get_VR500(I2CAddress, 63)).Substring(0, 4) + sections[2].TrimEnd());
-                                    Send_VR500(I2CAddress, 63, Mode2Byte(shit_B));
-                                    MyMarshalToPF0100(63, Mode2Byte(shit_B));
+                                    string modesNewStby = (Byte2Mode(Get_VR500(I2CAddress, 63)).Substring(0, 4) + sections[2].TrimEnd());
+                                    Send_VR500(I2CAddress, 63, Mode2Byte(modesNewStby));
+                                    MyMarshalToPF0100(63, Mode2Byte(modesNewStby));
                                     UpdateScriptLog("SW3 Mode Standby SET to " + sections[2].TrimEnd());
                                     break;
                                 case "OMODE":
@@ -440,15 +440,15 @@ namespace VR500_HID_GUI
                                     }
                                     break;
                                 case "MODE_NORM":
-                                    string shit_A = (sections[2].TrimEnd() + Byte2Mode(Get_VR500(I2CAddress, 77)).Substring(3, 4));
-                                    Send_VR500(I2CAddress, 77, Mode2Byte(shit_A));
-                                    MyMarshalToPF0100(77, Mode2Byte(shit_A));
+                                    string modesNewNorm = (sections[2].TrimEnd() + Byte2Mode(Get_VR500(I2CAddress, 77)).Substring(3, 4));
+                                    Send_VR500(I2CAddress, 77, Mode2Byte(modesNewNorm));
+                                    MyMarshalToPF0100(77, Mode2Byte(modesNewNorm));
                                     UpdateScriptLog("SW4 Mode Normal SET to " + sections[2].TrimEnd());
                                     break;
                                 case "MODE_STBY":
-                                    string shit_B = (Byte2Mode(Get_VR500(I2CAddress, 77)).Substring(0, 4) + sections[2].TrimEnd());
-                                    Send_VR500(I2CAddress, 77, Mode2Byte(shit_B));
-                                    MyMarshalToPF0100(77, Mode2Byte(shit_B));
+                                    string modesNewStby = (Byte2Mode(Get_VR500(I2CAddress, 77)).Substring(0, 4) + sections[2].TrimEnd());
+                                    Send_VR500(I2CAddress, 77, Mode2Byte(modesNewStby));
+                                    MyMarshalToPF0100(77, Mode2Byte(modesNewStby));
                                     UpdateScriptLog("SW4 Mode Standby SET to " + sections[2].TrimEnd());
                                     break;
                                 case "OMODE":
@@ -896,8 +896,8 @@ namespace VR500_HID_GUI
                             UpdateScriptLog("I2C WRITE: → REG[0x" + sections[1].TrimEnd() + "] = DATA[0x" + sections[2].TrimEnd() + "]");
                             break;
                         case "READ_I2C":
-                            byte bytShitqq = Get_VR500(I2CAddress, byte.Parse(sections[1].TrimEnd(), System.Globalization.NumberStyles.HexNumber));
-                            UpdateScriptLog("I2C READ:  ← REG[0x" + sections[1].TrimEnd() + "] = DATA[0x" + bytShitqq.ToString("X2") + "]");
+                            byte readData = Get_VR500(I2CAddress, byte.Parse(sections[1].TrimEnd(), System.Globalization.NumberStyles.HexNumber));
+                            UpdateScriptLog("I2C READ:  ← REG[0x" + sections[1].TrimEnd() + "] = DATA[0x" + readData.ToString("X2") + "]");
                             break;
                         case "V3V3":
                         case "VPGM":
@@ -1381,46 +1381,46 @@ namespace VR500_HID_GUI
                                     switch (sections[2].TrimEnd())
                                     {
                                         case "SEQ_CLK_SPEED":
-                                            string QQWW = "";
+                                            string seqClkSpeed = "";
                                             switch (Get_VR500_OTP(I2CAddress, 0xE3) & 0x03)
                                             {
                                                 case 0x00:
-                                                    QQWW = "0.5";
+                                                    seqClkSpeed = "0.5";
                                                     break;
                                                 case 0x01:
-                                                    QQWW = "1.0";
+                                                    seqClkSpeed = "1.0";
                                                     break;
                                                 case 0x02:
-                                                    QQWW = "2.0";
+                                                    seqClkSpeed = "2.0";
                                                     break;
                                                 case 0x03:
-                                                    QQWW = "4.0";
+                                                    seqClkSpeed = "4.0";
                                                     break;
                                                 default:
                                                     break;
                                             }
-                                            UpdateScriptLog("OTP Sequencer CLK Speed = " + QQWW + " msec");
+                                            UpdateScriptLog("OTP Sequencer CLK Speed = " + seqClkSpeed + " msec");
                                             break;
                                         case "DVS_CLK_SPEED":
-                                            string WWQQ = "";
+                                            string dvsClkSpeed = "";
                                             switch ((Get_VR500_OTP(I2CAddress, 0xE3) & 0x0C) >> 2)
                                             {
                                                 case 0x00:
-                                                    WWQQ = "12.5000";
+                                                    dvsClkSpeed = "12.5000";
                                                     break;
                                                 case 0x01:
-                                                    WWQQ = "6.2500";
+                                                    dvsClkSpeed = "6.2500";
                                                     break;
                                                 case 0x02:
-                                                    WWQQ = "3.1250";
+                                                    dvsClkSpeed = "3.1250";
                                                     break;
                                                 case 0x03:
-                                                    WWQQ = "1.5625";
+                                                    dvsClkSpeed = "1.5625";
                                                     break;
                                                 default:
                                                     break;
                                             }
-                                            UpdateScriptLog("OTP DVS CLK Speed = " + WWQQ + " mV/µsec");
+                                            UpdateScriptLog("OTP DVS CLK Speed = " + dvsClkSpeed + " mV/µsec");
                                             break;
                                         case "PWRON_MODE":
                                             if ((Get_VR500_OTP(I2CAddress, 0xE3) & 0x10) > 0)
