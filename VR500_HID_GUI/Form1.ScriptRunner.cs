@@ -66,67 +66,67 @@ namespace VR500_HID_GUI
                                     UpdateScriptLog("SW1 Mode Standby SET to " + sections[2].TrimEnd());
                                     break;
                                 case "OMODE":
-                                    byte bytCurrent_A = new byte();
-                                    bytCurrent_A = Get_VR500(I2CAddress, 49);
+                                    byte mode = new byte();
+                                    mode = Get_VR500(I2CAddress, 49);
                                     switch (sections[2].TrimEnd())
                                     {
                                         case "ON":
-                                            bytCurrent_A = (byte)(bytCurrent_A |= 0x20);
-                                            Send_VR500(I2CAddress, 49, bytCurrent_A);
-                                            MyMarshalToPF0100(49, bytCurrent_A);
+                                            mode = (byte)(mode |= 0x20);
+                                            Send_VR500(I2CAddress, 49, mode);
+                                            MyMarshalToPF0100(49, mode);
                                             UpdateScriptLog("SW1 OMODE is ENABLED");
                                             break;
                                         case "OFF":
-                                            bytCurrent_A = (byte)(bytCurrent_A &= 0xDF);
-                                            Send_VR500(I2CAddress, 49, bytCurrent_A);
-                                            MyMarshalToPF0100(49, bytCurrent_A);
+                                            mode = (byte)(mode &= 0xDF);
+                                            Send_VR500(I2CAddress, 49, mode);
+                                            MyMarshalToPF0100(49, mode);
                                             UpdateScriptLog("SW1 OMODE is DISABLED");
                                             break;
                                     }
                                     break;
                                 case "FSW":
-                                    byte bytCurrent_B;
-                                    bytCurrent_B = Get_VR500(I2CAddress, 50);
-                                    bytCurrent_B = (byte)(bytCurrent_B & 0xF3); // CLEAR FSW Bits
-                                    bytCurrent_B = (byte)(bytCurrent_B | Convert.ToByte(Fsw2Byte(sections[2].TrimEnd()) << 2));
-                                    Send_VR500(I2CAddress, 50, bytCurrent_B);
-                                    MyMarshalToPF0100(50, bytCurrent_B);
+                                    byte configFsw;
+                                    configFsw = Get_VR500(I2CAddress, 50);
+                                    configFsw = (byte)(configFsw & 0xF3); // CLEAR FSW Bits
+                                    configFsw = (byte)(configFsw | Convert.ToByte(Fsw2Byte(sections[2].TrimEnd()) << 2));
+                                    Send_VR500(I2CAddress, 50, configFsw);
+                                    MyMarshalToPF0100(50, configFsw);
                                     UpdateScriptLog("SW1 Switching Frequency = " + sections[2].TrimEnd() + " MHz");
                                     break;
                                 case "PHASE":
-                                    byte bytCurrent_C;
-                                    bytCurrent_C = Get_VR500(I2CAddress, 50);
-                                    bytCurrent_C = (byte)(bytCurrent_C & 0xCF);  // CLEAR PHASE bits
-                                    bytCurrent_C = (byte)(bytCurrent_C | Convert.ToByte(Phase2Byte(sections[2].TrimEnd()) << 4));
-                                    Send_VR500(I2CAddress, 50, bytCurrent_C);
-                                    MyMarshalToPF0100(50, bytCurrent_C);
+                                    byte configPhase;
+                                    configPhase = Get_VR500(I2CAddress, 50);
+                                    configPhase = (byte)(configPhase & 0xCF);  // CLEAR PHASE bits
+                                    configPhase = (byte)(configPhase | Convert.ToByte(Phase2Byte(sections[2].TrimEnd()) << 4));
+                                    Send_VR500(I2CAddress, 50, configPhase);
+                                    MyMarshalToPF0100(50, configPhase);
                                     UpdateScriptLog("SW1 Phase = " + sections[2].TrimEnd() + " °");
                                     break;
                                 case "DVS":
-                                    byte bytCurrent_D;
-                                    bytCurrent_D = Get_VR500(I2CAddress, 50);
-                                    bytCurrent_D = (byte)(bytCurrent_D & 0x3F);  // CLEAR DVS bits
-                                    bytCurrent_D = (byte)(bytCurrent_D | Convert.ToByte(DVS2Byte(sections[2].TrimEnd()) << 6));
-                                    Send_VR500(I2CAddress, 50, bytCurrent_D);
-                                    MyMarshalToPF0100(50, bytCurrent_D);
+                                    byte configDvs;
+                                    configDvs = Get_VR500(I2CAddress, 50);
+                                    configDvs = (byte)(configDvs & 0x3F);  // CLEAR DVS bits
+                                    configDvs = (byte)(configDvs | Convert.ToByte(DVS2Byte(sections[2].TrimEnd()) << 6));
+                                    Send_VR500(I2CAddress, 50, configDvs);
+                                    MyMarshalToPF0100(50, configDvs);
                                     UpdateScriptLog("SW1 DVS Speed = " + sections[2].TrimEnd() + " mV/µsec");
                                     break;
                                 case "ILIMIT":
-                                    byte bytCurrent_E;
-                                    bytCurrent_E = Get_VR500(I2CAddress, 50);
+                                    byte configIlimit;
+                                    configIlimit = Get_VR500(I2CAddress, 50);
                                     switch (sections[2].TrimEnd())
                                     {
                                         case "LOW":
-                                            bytCurrent_E = (byte)(bytCurrent_E | 0x01);
-                                            Send_VR500(I2CAddress, 50, bytCurrent_E);
-                                            MyMarshalToPF0100(50, bytCurrent_E);
+                                            configIlimit = (byte)(configIlimit | 0x01);
+                                            Send_VR500(I2CAddress, 50, configIlimit);
+                                            MyMarshalToPF0100(50, configIlimit);
                                             UpdateScriptLog("SW1 Current Limit = " + VR500_SW1.Ilimit_Text + " A");
                                             break;
                                         case "HIGH":
-                                            bytCurrent_E = (byte)(bytCurrent_E & 0xFE);
+                                            configIlimit = (byte)(configIlimit & 0xFE);
 
-                                            Send_VR500(I2CAddress, 50, bytCurrent_E);
-                                            MyMarshalToPF0100(50, bytCurrent_E);
+                                            Send_VR500(I2CAddress, 50, configIlimit);
+                                            MyMarshalToPF0100(50, configIlimit);
                                             UpdateScriptLog("SW1 Current Limit = " + VR500_SW1.Ilimit_Text + " A");
                                             break;
                                     }
@@ -193,66 +193,66 @@ namespace VR500_HID_GUI
                                     UpdateScriptLog("SW2 Mode Standby SET to " + sections[2].TrimEnd());
                                     break;
                                 case "OMODE":
-                                    byte bytCurrent_A = new byte();
-                                    bytCurrent_A = Get_VR500(I2CAddress, 56);
+                                    byte mode = new byte();
+                                    mode = Get_VR500(I2CAddress, 56);
                                     switch (sections[2].TrimEnd())
                                     {
                                         case "ON":
-                                            bytCurrent_A = (byte)(bytCurrent_A |= 0x20);
-                                            Send_VR500(I2CAddress, 56, bytCurrent_A);
-                                            MyMarshalToPF0100(56, bytCurrent_A);
+                                            mode = (byte)(mode |= 0x20);
+                                            Send_VR500(I2CAddress, 56, mode);
+                                            MyMarshalToPF0100(56, mode);
                                             UpdateScriptLog("SW2 OMODE is ENABLED");
                                             break;
                                         case "OFF":
-                                            bytCurrent_A = (byte)(bytCurrent_A &= 0xDF);
-                                            Send_VR500(I2CAddress, 56, bytCurrent_A);
-                                            MyMarshalToPF0100(56, bytCurrent_A);
+                                            mode = (byte)(mode &= 0xDF);
+                                            Send_VR500(I2CAddress, 56, mode);
+                                            MyMarshalToPF0100(56, mode);
                                             UpdateScriptLog("SW2 OMODE is DISABLED");
                                             break;
                                     }
                                     break;
                                 case "FSW":
-                                    byte bytCurrent_B;
-                                    bytCurrent_B = Get_VR500(I2CAddress, 57);
-                                    bytCurrent_B = (byte)(bytCurrent_B & 0xF3); // CLEAR FSW Bits
-                                    bytCurrent_B = (byte)(bytCurrent_B | Convert.ToByte(Fsw2Byte(sections[2].TrimEnd()) << 2));
-                                    Send_VR500(I2CAddress, 57, bytCurrent_B);
-                                    MyMarshalToPF0100(57, bytCurrent_B);
+                                    byte configFsw;
+                                    configFsw = Get_VR500(I2CAddress, 57);
+                                    configFsw = (byte)(configFsw & 0xF3); // CLEAR FSW Bits
+                                    configFsw = (byte)(configFsw | Convert.ToByte(Fsw2Byte(sections[2].TrimEnd()) << 2));
+                                    Send_VR500(I2CAddress, 57, configFsw);
+                                    MyMarshalToPF0100(57, configFsw);
                                     UpdateScriptLog("SW2 Switching Frequency = " + sections[2].TrimEnd() + " MHz");
                                     break;
                                 case "PHASE":
-                                    byte bytCurrent_C;
-                                    bytCurrent_C = Get_VR500(I2CAddress, 57);
-                                    bytCurrent_C = (byte)(bytCurrent_C & 0xCF); // CLEAR PHASE bits
-                                    bytCurrent_C = (byte)(bytCurrent_C | (Convert.ToByte(Phase2Byte(sections[2].TrimEnd()) << 4)));
-                                    Send_VR500(I2CAddress, 57, bytCurrent_C);
-                                    MyMarshalToPF0100(57, bytCurrent_C);
+                                    byte configPhase;
+                                    configPhase = Get_VR500(I2CAddress, 57);
+                                    configPhase = (byte)(configPhase & 0xCF); // CLEAR PHASE bits
+                                    configPhase = (byte)(configPhase | (Convert.ToByte(Phase2Byte(sections[2].TrimEnd()) << 4)));
+                                    Send_VR500(I2CAddress, 57, configPhase);
+                                    MyMarshalToPF0100(57, configPhase);
                                     UpdateScriptLog("SW2 Phase = " + sections[2].TrimEnd() + " °");
                                     break;
                                 case "DVS":
-                                    byte bytCurrent_D;
-                                    bytCurrent_D = Get_VR500(I2CAddress, 57);
-                                    bytCurrent_D = (byte)(bytCurrent_D & 0x3F); // CLEAR DVS bits
-                                    bytCurrent_D = (byte)(bytCurrent_D | (Convert.ToByte(DVS2Byte(sections[2].TrimEnd()) << 6)));
-                                    Send_VR500(I2CAddress, 57, bytCurrent_D);
-                                    MyMarshalToPF0100(57, bytCurrent_D);
+                                    byte configDvs;
+                                    configDvs = Get_VR500(I2CAddress, 57);
+                                    configDvs = (byte)(configDvs & 0x3F); // CLEAR DVS bits
+                                    configDvs = (byte)(configDvs | (Convert.ToByte(DVS2Byte(sections[2].TrimEnd()) << 6)));
+                                    Send_VR500(I2CAddress, 57, configDvs);
+                                    MyMarshalToPF0100(57, configDvs);
                                     UpdateScriptLog("SW2 DVS Speed = " + sections[2].TrimEnd() + " mV/µsec");
                                     break;
                                 case "ILIMIT":
-                                    byte bytCurrent_E;
-                                    bytCurrent_E = Get_VR500(I2CAddress, 57);
+                                    byte configIlimit;
+                                    configIlimit = Get_VR500(I2CAddress, 57);
                                     switch (sections[2].TrimEnd())
                                     {
                                         case "LOW":
-                                            bytCurrent_E = (byte)(bytCurrent_E |= 0x01);
-                                            Send_VR500(I2CAddress, 57, bytCurrent_E);
-                                            MyMarshalToPF0100(57, bytCurrent_E);
+                                            configIlimit = (byte)(configIlimit |= 0x01);
+                                            Send_VR500(I2CAddress, 57, configIlimit);
+                                            MyMarshalToPF0100(57, configIlimit);
                                             UpdateScriptLog("SW2 Current Limit = " + VR500_SW2.Ilimit_Text + " A");
                                             break;
                                         case "HIGH":
-                                            bytCurrent_E = (byte)(bytCurrent_E &= 0xFE);
-                                            Send_VR500(I2CAddress, 57, bytCurrent_E);
-                                            MyMarshalToPF0100(57, bytCurrent_E);
+                                            configIlimit = (byte)(configIlimit &= 0xFE);
+                                            Send_VR500(I2CAddress, 57, configIlimit);
+                                            MyMarshalToPF0100(57, configIlimit);
                                             UpdateScriptLog("SW2 Current Limit = " + VR500_SW2.Ilimit_Text + " A");
                                             break;
                                     }
@@ -315,66 +315,66 @@ namespace VR500_HID_GUI
                                     UpdateScriptLog("SW3 Mode Standby SET to " + sections[2].TrimEnd());
                                     break;
                                 case "OMODE":
-                                    byte bytCurrent_A = new byte();
-                                    bytCurrent_A = Get_VR500(I2CAddress, 63);
+                                    byte mode = new byte();
+                                    mode = Get_VR500(I2CAddress, 63);
                                     switch (sections[2].TrimEnd())
                                     {
                                         case "ON":
-                                            bytCurrent_A = (byte)(bytCurrent_A |= 0x20);
-                                            Send_VR500(I2CAddress, 63, bytCurrent_A);
-                                            MyMarshalToPF0100(63, bytCurrent_A);
+                                            mode = (byte)(mode |= 0x20);
+                                            Send_VR500(I2CAddress, 63, mode);
+                                            MyMarshalToPF0100(63, mode);
                                             UpdateScriptLog("SW3 OMODE is ENABLED");
                                             break;
                                         case "OFF":
-                                            bytCurrent_A = (byte)(bytCurrent_A &= 0xDF);
-                                            Send_VR500(I2CAddress, 63, bytCurrent_A);
-                                            MyMarshalToPF0100(63, bytCurrent_A);
+                                            mode = (byte)(mode &= 0xDF);
+                                            Send_VR500(I2CAddress, 63, mode);
+                                            MyMarshalToPF0100(63, mode);
                                             UpdateScriptLog("SW3 OMODE is DISABLED");
                                             break;
                                     }
                                     break;
                                 case "FSW":
-                                    byte bytCurrent_B;
-                                    bytCurrent_B = Get_VR500(I2CAddress, 64);
-                                    bytCurrent_B = (byte)(bytCurrent_B &= 0xF3); // CLEAR FSW Bits
-                                    bytCurrent_B = (byte)(bytCurrent_B |= Convert.ToByte(Fsw2Byte(sections[2].TrimEnd()) << 2));
-                                    Send_VR500(I2CAddress, 64, bytCurrent_B);
-                                    MyMarshalToPF0100(64, bytCurrent_B);
+                                    byte configFsw;
+                                    configFsw = Get_VR500(I2CAddress, 64);
+                                    configFsw = (byte)(configFsw &= 0xF3); // CLEAR FSW Bits
+                                    configFsw = (byte)(configFsw |= Convert.ToByte(Fsw2Byte(sections[2].TrimEnd()) << 2));
+                                    Send_VR500(I2CAddress, 64, configFsw);
+                                    MyMarshalToPF0100(64, configFsw);
                                     UpdateScriptLog("SW3 Switching Frequency = " + sections[2].TrimEnd() + " MHz");
                                     break;
                                 case "PHASE":
-                                    byte bytCurrent_C;
-                                    bytCurrent_C = Get_VR500(I2CAddress, 64);
-                                    bytCurrent_C = (byte)(bytCurrent_C &= 0xCF);  // Clear all PHASE bits
-                                    bytCurrent_C = (byte)(bytCurrent_C |= Convert.ToByte(Phase2Byte(sections[2].TrimEnd()) << 4));
-                                    Send_VR500(I2CAddress, 64, bytCurrent_C);
-                                    MyMarshalToPF0100(64, bytCurrent_C);
+                                    byte configPhase;
+                                    configPhase = Get_VR500(I2CAddress, 64);
+                                    configPhase = (byte)(configPhase &= 0xCF);  // Clear all PHASE bits
+                                    configPhase = (byte)(configPhase |= Convert.ToByte(Phase2Byte(sections[2].TrimEnd()) << 4));
+                                    Send_VR500(I2CAddress, 64, configPhase);
+                                    MyMarshalToPF0100(64, configPhase);
                                     UpdateScriptLog("SW3 Phase = " + sections[2].TrimEnd() + " °");
                                     break;
                                 case "DVS":
-                                    byte bytCurrent_D;
-                                    bytCurrent_D = Get_VR500(I2CAddress, 64);
-                                    bytCurrent_D = (byte)(bytCurrent_D &= 0x3F); // CLEAR all DVS bits
-                                    bytCurrent_D = (byte)(bytCurrent_D |= Convert.ToByte(DVS2Byte(sections[2].TrimEnd()) << 6));
-                                    Send_VR500(I2CAddress, 64, bytCurrent_D);
-                                    MyMarshalToPF0100(64, bytCurrent_D);
+                                    byte configDvs;
+                                    configDvs = Get_VR500(I2CAddress, 64);
+                                    configDvs = (byte)(configDvs &= 0x3F); // CLEAR all DVS bits
+                                    configDvs = (byte)(configDvs |= Convert.ToByte(DVS2Byte(sections[2].TrimEnd()) << 6));
+                                    Send_VR500(I2CAddress, 64, configDvs);
+                                    MyMarshalToPF0100(64, configDvs);
                                     UpdateScriptLog("SW3 DVS Speed = " + sections[2].TrimEnd() + " mV/µsec");
                                     break;
                                 case "ILIMIT":
-                                    byte bytCurrent_E;
-                                    bytCurrent_E = Get_VR500(I2CAddress, 64);
+                                    byte configIlimit;
+                                    configIlimit = Get_VR500(I2CAddress, 64);
                                     switch (sections[2].TrimEnd())
                                     {
                                         case "LOW":
-                                            bytCurrent_E = (byte)(bytCurrent_E | 0x01);
-                                            Send_VR500(I2CAddress, 64, bytCurrent_E);
-                                            MyMarshalToPF0100(64, bytCurrent_E);
+                                            configIlimit = (byte)(configIlimit | 0x01);
+                                            Send_VR500(I2CAddress, 64, configIlimit);
+                                            MyMarshalToPF0100(64, configIlimit);
                                             UpdateScriptLog("SW3 Current Limit = " + VR500_SW3.Ilimit_Text + " A");
                                             break;
                                         case "HIGH":
-                                            bytCurrent_E = (byte)(bytCurrent_E & 0xFE);
-                                            Send_VR500(I2CAddress, 64, bytCurrent_E);
-                                            MyMarshalToPF0100(64, bytCurrent_E);
+                                            configIlimit = (byte)(configIlimit & 0xFE);
+                                            Send_VR500(I2CAddress, 64, configIlimit);
+                                            MyMarshalToPF0100(64, configIlimit);
                                             UpdateScriptLog("SW3 Current Limit = " + VR500_SW3.Ilimit_Text + " A");
                                             break;
                                     }
@@ -452,66 +452,66 @@ namespace VR500_HID_GUI
                                     UpdateScriptLog("SW4 Mode Standby SET to " + sections[2].TrimEnd());
                                     break;
                                 case "OMODE":
-                                    byte bytCurrent_A = new byte();
-                                    bytCurrent_A = Get_VR500(I2CAddress, 77);
+                                    byte mode = new byte();
+                                    mode = Get_VR500(I2CAddress, 77);
                                     switch (sections[2].TrimEnd())
                                     {
                                         case "ON":
-                                            bytCurrent_A = (byte)(bytCurrent_A |= 0x20);
-                                            Send_VR500(I2CAddress, 77, bytCurrent_A);
-                                            MyMarshalToPF0100(77, bytCurrent_A);
+                                            mode = (byte)(mode |= 0x20);
+                                            Send_VR500(I2CAddress, 77, mode);
+                                            MyMarshalToPF0100(77, mode);
                                             UpdateScriptLog("SW4 OMODE is ENABLED");
                                             break;
                                         case "OFF":
-                                            bytCurrent_A = (byte)(bytCurrent_A &= 0xDF);
-                                            Send_VR500(I2CAddress, 77, bytCurrent_A);
-                                            MyMarshalToPF0100(77, bytCurrent_A);
+                                            mode = (byte)(mode &= 0xDF);
+                                            Send_VR500(I2CAddress, 77, mode);
+                                            MyMarshalToPF0100(77, mode);
                                             UpdateScriptLog("SW4 OMODE is DISABLED");
                                             break;
                                     }
                                     break;
                                 case "FSW":
-                                    byte bytCurrent_B;
-                                    bytCurrent_B = Get_VR500(I2CAddress, 78);
-                                    bytCurrent_B = (byte)(bytCurrent_B & 0xF3); // CLEAR FSW Bits
-                                    bytCurrent_B = (byte)(bytCurrent_B | Convert.ToByte(Fsw2Byte(sections[2].TrimEnd()) << 2));
-                                    Send_VR500(I2CAddress, 78, bytCurrent_B);
-                                    MyMarshalToPF0100(78, bytCurrent_B);
+                                    byte configFsw;
+                                    configFsw = Get_VR500(I2CAddress, 78);
+                                    configFsw = (byte)(configFsw & 0xF3); // CLEAR FSW Bits
+                                    configFsw = (byte)(configFsw | Convert.ToByte(Fsw2Byte(sections[2].TrimEnd()) << 2));
+                                    Send_VR500(I2CAddress, 78, configFsw);
+                                    MyMarshalToPF0100(78, configFsw);
                                     UpdateScriptLog("SW4 Switching Frequency = " + sections[2].TrimEnd() + " MHz");
                                     break;
                                 case "PHASE":
-                                    byte bytCurrent_C;
-                                    bytCurrent_C = Get_VR500(I2CAddress, 78);
-                                    bytCurrent_C = (byte)(bytCurrent_C &= 0xCF);  // Clear all PHASE bits
-                                    bytCurrent_C = (byte)(bytCurrent_C |= Convert.ToByte(Phase2Byte(sections[2].TrimEnd()) << 4));
-                                    Send_VR500(I2CAddress, 78, bytCurrent_C);
-                                    MyMarshalToPF0100(78, bytCurrent_C);
+                                    byte configPhase;
+                                    configPhase = Get_VR500(I2CAddress, 78);
+                                    configPhase = (byte)(configPhase &= 0xCF);  // Clear all PHASE bits
+                                    configPhase = (byte)(configPhase |= Convert.ToByte(Phase2Byte(sections[2].TrimEnd()) << 4));
+                                    Send_VR500(I2CAddress, 78, configPhase);
+                                    MyMarshalToPF0100(78, configPhase);
                                     UpdateScriptLog("SW4 Phase = " + sections[2].TrimEnd() + " °");
                                     break;
                                 case "DVS":
-                                    byte bytCurrent_D;
-                                    bytCurrent_D = Get_VR500(I2CAddress, 78);
-                                    bytCurrent_D = (byte)(bytCurrent_D & 0x3F); // CLEAR all DVS bits
-                                    bytCurrent_D = (byte)(bytCurrent_D | Convert.ToByte(DVS2Byte(sections[2].TrimEnd()) << 6));
-                                    Send_VR500(I2CAddress, 78, bytCurrent_D);
-                                    MyMarshalToPF0100(78, bytCurrent_D);
+                                    byte configDvs;
+                                    configDvs = Get_VR500(I2CAddress, 78);
+                                    configDvs = (byte)(configDvs & 0x3F); // CLEAR all DVS bits
+                                    configDvs = (byte)(configDvs | Convert.ToByte(DVS2Byte(sections[2].TrimEnd()) << 6));
+                                    Send_VR500(I2CAddress, 78, configDvs);
+                                    MyMarshalToPF0100(78, configDvs);
                                     UpdateScriptLog("SW4 DVS Speed = " + sections[2].TrimEnd() + " mV/µsec");
                                     break;
                                 case "ILIMIT":
-                                    byte bytCurrent_E;
-                                    bytCurrent_E = Get_VR500(I2CAddress, 78);
+                                    byte configIlimit;
+                                    configIlimit = Get_VR500(I2CAddress, 78);
                                     switch (sections[2].TrimEnd())
                                     {
                                         case "LOW":
-                                            bytCurrent_E = (byte)(bytCurrent_E | 0x01);
-                                            Send_VR500(I2CAddress, 78, bytCurrent_E);
-                                            MyMarshalToPF0100(78, bytCurrent_E);
+                                            configIlimit = (byte)(configIlimit | 0x01);
+                                            Send_VR500(I2CAddress, 78, configIlimit);
+                                            MyMarshalToPF0100(78, configIlimit);
                                             UpdateScriptLog("SW4 Current Limit = " + VR500_SW4.Ilimit_Text + " A");
                                             break;
                                         case "HIGH":
-                                            bytCurrent_E = (byte)(bytCurrent_E & 0xFE);
-                                            Send_VR500(I2CAddress, 78, bytCurrent_E);
-                                            MyMarshalToPF0100(78, bytCurrent_E);
+                                            configIlimit = (byte)(configIlimit & 0xFE);
+                                            Send_VR500(I2CAddress, 78, configIlimit);
+                                            MyMarshalToPF0100(78, configIlimit);
                                             UpdateScriptLog("SW4 Current Limit = " + VR500_SW4.Ilimit_Text + " A");
                                             break;
                                     }
@@ -522,69 +522,69 @@ namespace VR500_HID_GUI
                             switch (sections[1].TrimEnd())
                             {
                                 case "ENABLE":
-                                    byte bytCurrent_A;
-                                    bytCurrent_A = Get_VR500(I2CAddress, 109);
+                                    byte controlEnable;
+                                    controlEnable = Get_VR500(I2CAddress, 109);
                                     switch (sections[2].TrimEnd())
                                     {
                                         case "ON":
-                                            bytCurrent_A = (byte)(bytCurrent_A |= 0x10);
-                                            Send_VR500(I2CAddress, 109, bytCurrent_A);
-                                            MyMarshalToPF0100(109, bytCurrent_A);
+                                            controlEnable = (byte)(controlEnable |= 0x10);
+                                            Send_VR500(I2CAddress, 109, controlEnable);
+                                            MyMarshalToPF0100(109, controlEnable);
                                             UpdateScriptLog("LDO1 Supply is Enabled");
                                             break;
                                         case "OFF":
-                                            bytCurrent_A = (byte)(bytCurrent_A &= 0xEF);
-                                            Send_VR500(I2CAddress, 109, bytCurrent_A);
-                                            MyMarshalToPF0100(109, bytCurrent_A);
+                                            controlEnable = (byte)(controlEnable &= 0xEF);
+                                            Send_VR500(I2CAddress, 109, controlEnable);
+                                            MyMarshalToPF0100(109, controlEnable);
                                             UpdateScriptLog("LDO1 Supply is Disabled");
                                             break;
                                     }
                                     break;
                                 case "STBY":
-                                    byte bytCurrent_B;
-                                    bytCurrent_B = Get_VR500(I2CAddress, 109);
+                                    byte controlStby;
+                                    controlStby = Get_VR500(I2CAddress, 109);
                                     switch (sections[2].TrimEnd())
                                     {
                                         case "ON":
-                                            bytCurrent_B = (byte)(bytCurrent_B |= 0x20);
-                                            Send_VR500(I2CAddress, 109, bytCurrent_B);
-                                            MyMarshalToPF0100(109, bytCurrent_B);
+                                            controlStby = (byte)(controlStby |= 0x20);
+                                            Send_VR500(I2CAddress, 109, controlStby);
+                                            MyMarshalToPF0100(109, controlStby);
                                             UpdateScriptLog("LDO1 Standby is Enabled");
                                             break;
                                         case "OFF":
-                                            bytCurrent_B = (byte)(bytCurrent_B &= 0xDF);
-                                            Send_VR500(I2CAddress, 109, bytCurrent_B);
-                                            MyMarshalToPF0100(109, bytCurrent_B);
+                                            controlStby = (byte)(controlStby &= 0xDF);
+                                            Send_VR500(I2CAddress, 109, controlStby);
+                                            MyMarshalToPF0100(109, controlStby);
                                             UpdateScriptLog("LDO1 Standby is Disabled");
                                             break;
                                     }
                                     break;
                                 case "LOWPWR":
-                                    byte bytCurrent_C;
-                                    bytCurrent_C = Get_VR500(I2CAddress, 109);
+                                    byte controlLowPwr;
+                                    controlLowPwr = Get_VR500(I2CAddress, 109);
                                     switch (sections[2].TrimEnd())
                                     {
                                         case "ON":
-                                            bytCurrent_C = (byte)(bytCurrent_C |= 0x40);
-                                            Send_VR500(I2CAddress, 109, bytCurrent_C);
-                                            MyMarshalToPF0100(109, bytCurrent_C);
+                                            controlLowPwr = (byte)(controlLowPwr |= 0x40);
+                                            Send_VR500(I2CAddress, 109, controlLowPwr);
+                                            MyMarshalToPF0100(109, controlLowPwr);
                                             UpdateScriptLog("LDO1 Low Power is Enabled");
                                             break;
                                         case "OFF":
-                                            bytCurrent_C = (byte)(bytCurrent_C &= 0xBF);
-                                            Send_VR500(I2CAddress, 109, bytCurrent_C);
-                                            MyMarshalToPF0100(109, bytCurrent_C);
+                                            controlLowPwr = (byte)(controlLowPwr &= 0xBF);
+                                            Send_VR500(I2CAddress, 109, controlLowPwr);
+                                            MyMarshalToPF0100(109, controlLowPwr);
                                             UpdateScriptLog("LDO1 Low Power is Disabled");
                                             break;
                                     }
                                     break;
                                 case "VOUT":
-                                    byte bytCurrent_D;
-                                    bytCurrent_D = Get_VR500(I2CAddress, 109);
-                                    bytCurrent_D = (byte)(bytCurrent_D & 0xF0);
-                                    bytCurrent_D = (byte)(bytCurrent_D | L1Volts2Byte(sections[2].TrimEnd()));
-                                    Send_VR500(I2CAddress, 109, bytCurrent_D);
-                                    MyMarshalToPF0100(109, bytCurrent_D);
+                                    byte controlVout;
+                                    controlVout = Get_VR500(I2CAddress, 109);
+                                    controlVout = (byte)(controlVout & 0xF0);
+                                    controlVout = (byte)(controlVout | L1Volts2Byte(sections[2].TrimEnd()));
+                                    Send_VR500(I2CAddress, 109, controlVout);
+                                    MyMarshalToPF0100(109, controlVout);
                                     UpdateScriptLog("LDO1 Vout = " + sections[2].TrimEnd() + " Volts");
                                     break;
                             }
@@ -593,69 +593,69 @@ namespace VR500_HID_GUI
                             switch (sections[1].TrimEnd())
                             {
                                 case "ENABLE":
-                                    byte bytCurrent_A;
-                                    bytCurrent_A = Get_VR500(I2CAddress, 110);
+                                    byte controlEnable;
+                                    controlEnable = Get_VR500(I2CAddress, 110);
                                     switch (sections[2].TrimEnd())
                                     {
                                         case "ON":
-                                            bytCurrent_A = (byte)(bytCurrent_A |= 0x10);
-                                            Send_VR500(I2CAddress, 110, bytCurrent_A);
-                                            MyMarshalToPF0100(110, bytCurrent_A);
+                                            controlEnable = (byte)(controlEnable |= 0x10);
+                                            Send_VR500(I2CAddress, 110, controlEnable);
+                                            MyMarshalToPF0100(110, controlEnable);
                                             UpdateScriptLog("LDO2 Supply is Enabled");
                                             break;
                                         case "OFF":
-                                            bytCurrent_A = (byte)(bytCurrent_A &= 0xEF);
-                                            Send_VR500(I2CAddress, 110, bytCurrent_A);
-                                            MyMarshalToPF0100(110, bytCurrent_A);
+                                            controlEnable = (byte)(controlEnable &= 0xEF);
+                                            Send_VR500(I2CAddress, 110, controlEnable);
+                                            MyMarshalToPF0100(110, controlEnable);
                                             UpdateScriptLog("LDO2 Supply is Disabled");
                                             break;
                                     }
                                     break;
                                 case "STBY":
-                                    byte bytCurrent_B;
-                                    bytCurrent_B = Get_VR500(I2CAddress, 110);
+                                    byte controlStby;
+                                    controlStby = Get_VR500(I2CAddress, 110);
                                     switch (sections[2].TrimEnd())
                                     {
                                         case "ON":
-                                            bytCurrent_B = (byte)(bytCurrent_B |= 0x20);
-                                            Send_VR500(I2CAddress, 110, bytCurrent_B);
-                                            MyMarshalToPF0100(110, bytCurrent_B);
+                                            controlStby = (byte)(controlStby |= 0x20);
+                                            Send_VR500(I2CAddress, 110, controlStby);
+                                            MyMarshalToPF0100(110, controlStby);
                                             UpdateScriptLog("LDO2 Standby is Enabled");
                                             break;
                                         case "OFF":
-                                            bytCurrent_B = (byte)(bytCurrent_B &= 0xDF);
-                                            Send_VR500(I2CAddress, 110, bytCurrent_B);
-                                            MyMarshalToPF0100(110, bytCurrent_B);
+                                            controlStby = (byte)(controlStby &= 0xDF);
+                                            Send_VR500(I2CAddress, 110, controlStby);
+                                            MyMarshalToPF0100(110, controlStby);
                                             UpdateScriptLog("LDO2 Standby is Disabled");
                                             break;
                                     }
                                     break;
                                 case "LOWPWR":
-                                    byte bytCurrent_C;
-                                    bytCurrent_C = Get_VR500(I2CAddress, 110);
+                                    byte controlLowPwr;
+                                    controlLowPwr = Get_VR500(I2CAddress, 110);
                                     switch (sections[2].TrimEnd())
                                     {
                                         case "ON":
-                                            bytCurrent_C = (byte)(bytCurrent_C |= 0x40);
-                                            Send_VR500(I2CAddress, 110, bytCurrent_C);
-                                            MyMarshalToPF0100(110, bytCurrent_C);
+                                            controlLowPwr = (byte)(controlLowPwr |= 0x40);
+                                            Send_VR500(I2CAddress, 110, controlLowPwr);
+                                            MyMarshalToPF0100(110, controlLowPwr);
                                             UpdateScriptLog("LDO2 Low Power is Enabled");
                                             break;
                                         case "OFF":
-                                            bytCurrent_C = (byte)(bytCurrent_C &= 0xBF);
-                                            Send_VR500(I2CAddress, 110, bytCurrent_C);
-                                            MyMarshalToPF0100(110, bytCurrent_C);
+                                            controlLowPwr = (byte)(controlLowPwr &= 0xBF);
+                                            Send_VR500(I2CAddress, 110, controlLowPwr);
+                                            MyMarshalToPF0100(110, controlLowPwr);
                                             UpdateScriptLog("LDO2 Low Power is Disabled");
                                             break;
                                     }
                                     break;
                                 case "VOUT":
-                                    byte bytCurrent_D;
-                                    bytCurrent_D = Get_VR500(I2CAddress, 110);
-                                    bytCurrent_D = (byte)(bytCurrent_D & 0xF0);
-                                    bytCurrent_D = (byte)(bytCurrent_D | L25Volts2Byte(sections[2].TrimEnd()));
-                                    Send_VR500(I2CAddress, 110, bytCurrent_D);
-                                    MyMarshalToPF0100(110, bytCurrent_D);
+                                    byte controlVout;
+                                    controlVout = Get_VR500(I2CAddress, 110);
+                                    controlVout = (byte)(controlVout & 0xF0);
+                                    controlVout = (byte)(controlVout | L25Volts2Byte(sections[2].TrimEnd()));
+                                    Send_VR500(I2CAddress, 110, controlVout);
+                                    MyMarshalToPF0100(110, controlVout);
                                     UpdateScriptLog("LDO2 Vout = " + sections[2].TrimEnd() + " Volts");
                                     break;
                             }
@@ -664,69 +664,69 @@ namespace VR500_HID_GUI
                             switch (sections[1].TrimEnd())
                             {
                                 case "ENABLE":
-                                    byte bytCurrent_A;
-                                    bytCurrent_A = Get_VR500(I2CAddress, 111);
+                                    byte controlEnable;
+                                    controlEnable = Get_VR500(I2CAddress, 111);
                                     switch (sections[2].TrimEnd())
                                     {
                                         case "ON":
-                                            bytCurrent_A = (byte)(bytCurrent_A |= 0x10);
-                                            Send_VR500(I2CAddress, 111, bytCurrent_A);
-                                            MyMarshalToPF0100(111, bytCurrent_A);
+                                            controlEnable = (byte)(controlEnable |= 0x10);
+                                            Send_VR500(I2CAddress, 111, controlEnable);
+                                            MyMarshalToPF0100(111, controlEnable);
                                             UpdateScriptLog("LDO3 Supply is Enabled");
                                             break;
                                         case "OFF":
-                                            bytCurrent_A = (byte)(bytCurrent_A &= 0xEF);
-                                            Send_VR500(I2CAddress, 111, bytCurrent_A);
-                                            MyMarshalToPF0100(111, bytCurrent_A);
+                                            controlEnable = (byte)(controlEnable &= 0xEF);
+                                            Send_VR500(I2CAddress, 111, controlEnable);
+                                            MyMarshalToPF0100(111, controlEnable);
                                             UpdateScriptLog("LDO3 Supply is Disabled");
                                             break;
                                     }
                                     break;
                                 case "STBY":
-                                    byte bytCurrent_B;
-                                    bytCurrent_B = Get_VR500(I2CAddress, 111);
+                                    byte controlStby;
+                                    controlStby = Get_VR500(I2CAddress, 111);
                                     switch (sections[2].TrimEnd())
                                     {
                                         case "ON":
-                                            bytCurrent_B = (byte)(bytCurrent_B |= 0x20);
-                                            Send_VR500(I2CAddress, 111, bytCurrent_B);
-                                            MyMarshalToPF0100(111, bytCurrent_B);
+                                            controlStby = (byte)(controlStby |= 0x20);
+                                            Send_VR500(I2CAddress, 111, controlStby);
+                                            MyMarshalToPF0100(111, controlStby);
                                             UpdateScriptLog("LDO3 Standby is Enabled");
                                             break;
                                         case "OFF":
-                                            bytCurrent_B = (byte)(bytCurrent_B &= 0xDF);
-                                            Send_VR500(I2CAddress, 111, bytCurrent_B);
-                                            MyMarshalToPF0100(111, bytCurrent_B);
+                                            controlStby = (byte)(controlStby &= 0xDF);
+                                            Send_VR500(I2CAddress, 111, controlStby);
+                                            MyMarshalToPF0100(111, controlStby);
                                             UpdateScriptLog("LDO3 Standby is Disabled");
                                             break;
                                     }
                                     break;
                                 case "LOWPWR":
-                                    byte bytCurrent_C;
-                                    bytCurrent_C = Get_VR500(I2CAddress, 111);
+                                    byte controlLowPwr;
+                                    controlLowPwr = Get_VR500(I2CAddress, 111);
                                     switch (sections[2].TrimEnd())
                                     {
                                         case "ON":
-                                            bytCurrent_C = (byte)(bytCurrent_C |= 0x40);
-                                            Send_VR500(I2CAddress, 111, bytCurrent_C);
-                                            MyMarshalToPF0100(111, bytCurrent_C);
+                                            controlLowPwr = (byte)(controlLowPwr |= 0x40);
+                                            Send_VR500(I2CAddress, 111, controlLowPwr);
+                                            MyMarshalToPF0100(111, controlLowPwr);
                                             UpdateScriptLog("LDO3 Low Power is Enabled");
                                             break;
                                         case "OFF":
-                                            bytCurrent_C = (byte)(bytCurrent_C &= 0xBF);
-                                            Send_VR500(I2CAddress, 111, bytCurrent_C);
-                                            MyMarshalToPF0100(111, bytCurrent_C);
+                                            controlLowPwr = (byte)(controlLowPwr &= 0xBF);
+                                            Send_VR500(I2CAddress, 111, controlLowPwr);
+                                            MyMarshalToPF0100(111, controlLowPwr);
                                             UpdateScriptLog("LDO3 Low Power is Disabled");
                                             break;
                                     }
                                     break;
                                 case "VOUT":
-                                    byte bytCurrent_D;
-                                    bytCurrent_D = Get_VR500(I2CAddress, 111);
-                                    bytCurrent_D = (byte)(bytCurrent_D & 0xF0);
-                                    bytCurrent_D = (byte)(bytCurrent_D | L25Volts2Byte(sections[2].TrimEnd()));
-                                    Send_VR500(I2CAddress, 111, bytCurrent_D);
-                                    MyMarshalToPF0100(111, bytCurrent_D);
+                                    byte controlVout;
+                                    controlVout = Get_VR500(I2CAddress, 111);
+                                    controlVout = (byte)(controlVout & 0xF0);
+                                    controlVout = (byte)(controlVout | L25Volts2Byte(sections[2].TrimEnd()));
+                                    Send_VR500(I2CAddress, 111, controlVout);
+                                    MyMarshalToPF0100(111, controlVout);
                                     UpdateScriptLog("LDO3 Vout = " + sections[2].TrimEnd() + " Volts");
                                     break;
                             }
@@ -735,69 +735,69 @@ namespace VR500_HID_GUI
                             switch (sections[1].TrimEnd())
                             {
                                 case "ENABLE":
-                                    byte bytCurrent_A;
-                                    bytCurrent_A = Get_VR500(I2CAddress, 112);
+                                    byte controlEnable;
+                                    controlEnable = Get_VR500(I2CAddress, 112);
                                     switch (sections[2].TrimEnd())
                                     {
                                         case "ON":
-                                            bytCurrent_A = (byte)(bytCurrent_A |= 0x10);
-                                            Send_VR500(I2CAddress, 112, bytCurrent_A);
-                                            MyMarshalToPF0100(112, bytCurrent_A);
+                                            controlEnable = (byte)(controlEnable |= 0x10);
+                                            Send_VR500(I2CAddress, 112, controlEnable);
+                                            MyMarshalToPF0100(112, controlEnable);
                                             UpdateScriptLog("LDO4 Supply is Enabled");
                                             break;
                                         case "OFF":
-                                            bytCurrent_A = (byte)(bytCurrent_A &= 0xEF);
-                                            Send_VR500(I2CAddress, 112, bytCurrent_A);
-                                            MyMarshalToPF0100(112, bytCurrent_A);
+                                            controlEnable = (byte)(controlEnable &= 0xEF);
+                                            Send_VR500(I2CAddress, 112, controlEnable);
+                                            MyMarshalToPF0100(112, controlEnable);
                                             UpdateScriptLog("LDO4 Supply is Disabled");
                                             break;
                                     }
                                     break;
                                 case "STBY":
-                                    byte bytCurrent_B;
-                                    bytCurrent_B = Get_VR500(I2CAddress, 112);
+                                    byte controlStby;
+                                    controlStby = Get_VR500(I2CAddress, 112);
                                     switch (sections[2].TrimEnd())
                                     {
                                         case "ON":
-                                            bytCurrent_B = (byte)(bytCurrent_B |= 0x20);
-                                            Send_VR500(I2CAddress, 112, bytCurrent_B);
-                                            MyMarshalToPF0100(112, bytCurrent_B);
+                                            controlStby = (byte)(controlStby |= 0x20);
+                                            Send_VR500(I2CAddress, 112, controlStby);
+                                            MyMarshalToPF0100(112, controlStby);
                                             UpdateScriptLog("LDO4 Standby is Enabled");
                                             break;
                                         case "OFF":
-                                            bytCurrent_B = (byte)(bytCurrent_B &= 0xDF);
-                                            Send_VR500(I2CAddress, 112, bytCurrent_B);
-                                            MyMarshalToPF0100(112, bytCurrent_B);
+                                            controlStby = (byte)(controlStby &= 0xDF);
+                                            Send_VR500(I2CAddress, 112, controlStby);
+                                            MyMarshalToPF0100(112, controlStby);
                                             UpdateScriptLog("LDO4 Standby is Disabled");
                                             break;
                                     }
                                     break;
                                 case "LOWPWR":
-                                    byte bytCurrent_C;
-                                    bytCurrent_C = Get_VR500(I2CAddress, 112);
+                                    byte controlLowPwr;
+                                    controlLowPwr = Get_VR500(I2CAddress, 112);
                                     switch (sections[2].TrimEnd())
                                     {
                                         case "ON":
-                                            bytCurrent_C = (byte)(bytCurrent_C |= 0x40);
-                                            Send_VR500(I2CAddress, 112, bytCurrent_C);
-                                            MyMarshalToPF0100(112, bytCurrent_C);
+                                            controlLowPwr = (byte)(controlLowPwr |= 0x40);
+                                            Send_VR500(I2CAddress, 112, controlLowPwr);
+                                            MyMarshalToPF0100(112, controlLowPwr);
                                             UpdateScriptLog("LDO4 Low Power is Enabled");
                                             break;
                                         case "OFF":
-                                            bytCurrent_C = (byte)(bytCurrent_C &= 0xBF);
-                                            Send_VR500(I2CAddress, 112, bytCurrent_C);
-                                            MyMarshalToPF0100(112, bytCurrent_C);
+                                            controlLowPwr = (byte)(controlLowPwr &= 0xBF);
+                                            Send_VR500(I2CAddress, 112, controlLowPwr);
+                                            MyMarshalToPF0100(112, controlLowPwr);
                                             UpdateScriptLog("LDO4 Low Power is Disabled");
                                             break;
                                     }
                                     break;
                                 case "VOUT":
-                                    byte bytCurrent_D;
-                                    bytCurrent_D = Get_VR500(I2CAddress, 112);
-                                    bytCurrent_D = (byte)(bytCurrent_D & 0xF0);
-                                    bytCurrent_D = (byte)(bytCurrent_D | L25Volts2Byte(sections[2].TrimEnd()));
-                                    Send_VR500(I2CAddress, 112, bytCurrent_D);
-                                    MyMarshalToPF0100(112, bytCurrent_D);
+                                    byte controlVout;
+                                    controlVout = Get_VR500(I2CAddress, 112);
+                                    controlVout = (byte)(controlVout & 0xF0);
+                                    controlVout = (byte)(controlVout | L25Volts2Byte(sections[2].TrimEnd()));
+                                    Send_VR500(I2CAddress, 112, controlVout);
+                                    MyMarshalToPF0100(112, controlVout);
                                     UpdateScriptLog("LDO4 Vout = " + sections[2].TrimEnd() + " Volts");
                                     break;
                             }
@@ -806,69 +806,69 @@ namespace VR500_HID_GUI
                             switch (sections[1].TrimEnd())
                             {
                                 case "ENABLE":
-                                    byte bytCurrent_A;
-                                    bytCurrent_A = Get_VR500(I2CAddress, 113);
+                                    byte controlEnable;
+                                    controlEnable = Get_VR500(I2CAddress, 113);
                                     switch (sections[2].TrimEnd())
                                     {
                                         case "ON":
-                                            bytCurrent_A = (byte)(bytCurrent_A |= 0x10);
-                                            Send_VR500(I2CAddress, 113, bytCurrent_A);
-                                            MyMarshalToPF0100(113, bytCurrent_A);
+                                            controlEnable = (byte)(controlEnable |= 0x10);
+                                            Send_VR500(I2CAddress, 113, controlEnable);
+                                            MyMarshalToPF0100(113, controlEnable);
                                             UpdateScriptLog("LDO5 Supply is Enabled");
                                             break;
                                         case "OFF":
-                                            bytCurrent_A = (byte)(bytCurrent_A &= 0xEF);
-                                            Send_VR500(I2CAddress, 113, bytCurrent_A);
-                                            MyMarshalToPF0100(113, bytCurrent_A);
+                                            controlEnable = (byte)(controlEnable &= 0xEF);
+                                            Send_VR500(I2CAddress, 113, controlEnable);
+                                            MyMarshalToPF0100(113, controlEnable);
                                             UpdateScriptLog("LDO5 Supply is Disabled");
                                             break;
                                     }
                                     break;
                                 case "STBY":
-                                    byte bytCurrent_B;
-                                    bytCurrent_B = Get_VR500(I2CAddress, 113);
+                                    byte controlStby;
+                                    controlStby = Get_VR500(I2CAddress, 113);
                                     switch (sections[2].TrimEnd())
                                     {
                                         case "ON":
-                                            bytCurrent_B = (byte)(bytCurrent_B |= 0x20);
-                                            Send_VR500(I2CAddress, 113, bytCurrent_B);
-                                            MyMarshalToPF0100(113, bytCurrent_B);
+                                            controlStby = (byte)(controlStby |= 0x20);
+                                            Send_VR500(I2CAddress, 113, controlStby);
+                                            MyMarshalToPF0100(113, controlStby);
                                             UpdateScriptLog("LDO5 Standby is Enabled");
                                             break;
                                         case "OFF":
-                                            bytCurrent_B = (byte)(bytCurrent_B &= 0xDF);
-                                            Send_VR500(I2CAddress, 113, bytCurrent_B);
-                                            MyMarshalToPF0100(113, bytCurrent_B);
+                                            controlStby = (byte)(controlStby &= 0xDF);
+                                            Send_VR500(I2CAddress, 113, controlStby);
+                                            MyMarshalToPF0100(113, controlStby);
                                             UpdateScriptLog("LDO5 Standby is Disabled");
                                             break;
                                     }
                                     break;
                                 case "LOWPWR":
-                                    byte bytCurrent_C;
-                                    bytCurrent_C = Get_VR500(I2CAddress, 113);
+                                    byte controlLowPwr;
+                                    controlLowPwr = Get_VR500(I2CAddress, 113);
                                     switch (sections[2].TrimEnd())
                                     {
                                         case "ON":
-                                            bytCurrent_C = (byte)(bytCurrent_C |= 0x40);
-                                            Send_VR500(I2CAddress, 113, bytCurrent_C);
-                                            MyMarshalToPF0100(113, bytCurrent_C);
+                                            controlLowPwr = (byte)(controlLowPwr |= 0x40);
+                                            Send_VR500(I2CAddress, 113, controlLowPwr);
+                                            MyMarshalToPF0100(113, controlLowPwr);
                                             UpdateScriptLog("LDO5 Low Power is Enabled");
                                             break;
                                         case "OFF":
-                                            bytCurrent_C = (byte)(bytCurrent_C &= 0xBF);
-                                            Send_VR500(I2CAddress, 113, bytCurrent_C);
-                                            MyMarshalToPF0100(113, bytCurrent_C);
+                                            controlLowPwr = (byte)(controlLowPwr &= 0xBF);
+                                            Send_VR500(I2CAddress, 113, controlLowPwr);
+                                            MyMarshalToPF0100(113, controlLowPwr);
                                             UpdateScriptLog("LDO5 Low Power is Disabled");
                                             break;
                                     }
                                     break;
                                 case "VOUT":
-                                    byte bytCurrent_D;
-                                    bytCurrent_D = Get_VR500(I2CAddress, 113);
-                                    bytCurrent_D = (byte)(bytCurrent_D & 0xF0);
-                                    bytCurrent_D = (byte)(bytCurrent_D | L25Volts2Byte(sections[2].TrimEnd()));
-                                    Send_VR500(I2CAddress, 113, bytCurrent_D);
-                                    MyMarshalToPF0100(113, bytCurrent_D);
+                                    byte controlVout;
+                                    controlVout = Get_VR500(I2CAddress, 113);
+                                    controlVout = (byte)(controlVout & 0xF0);
+                                    controlVout = (byte)(controlVout | L25Volts2Byte(sections[2].TrimEnd()));
+                                    Send_VR500(I2CAddress, 113, controlVout);
+                                    MyMarshalToPF0100(113, controlVout);
                                     UpdateScriptLog("LDO5 Vout = " + sections[2].TrimEnd() + " Volts");
                                     break;
                             }
