@@ -66,8 +66,7 @@ namespace VR500_HID_GUI
                                     UpdateScriptLog("SW1 Mode Standby SET to " + sections[2].TrimEnd());
                                     break;
                                 case "OMODE":
-                                    byte mode = new byte();
-                                    mode = Get_VR500(I2CAddress, 49);
+                                    byte mode = Get_VR500(I2CAddress, 49);
                                     switch (sections[2].TrimEnd())
                                     {
                                         case "ON":
@@ -193,8 +192,7 @@ namespace VR500_HID_GUI
                                     UpdateScriptLog("SW2 Mode Standby SET to " + sections[2].TrimEnd());
                                     break;
                                 case "OMODE":
-                                    byte mode = new byte();
-                                    mode = Get_VR500(I2CAddress, 56);
+                                    byte mode = Get_VR500(I2CAddress, 56);
                                     switch (sections[2].TrimEnd())
                                     {
                                         case "ON":
@@ -315,8 +313,7 @@ namespace VR500_HID_GUI
                                     UpdateScriptLog("SW3 Mode Standby SET to " + sections[2].TrimEnd());
                                     break;
                                 case "OMODE":
-                                    byte mode = new byte();
-                                    mode = Get_VR500(I2CAddress, 63);
+                                    byte mode = Get_VR500(I2CAddress, 63);
                                     switch (sections[2].TrimEnd())
                                     {
                                         case "ON":
@@ -452,8 +449,7 @@ namespace VR500_HID_GUI
                                     UpdateScriptLog("SW4 Mode Standby SET to " + sections[2].TrimEnd());
                                     break;
                                 case "OMODE":
-                                    byte mode = new byte();
-                                    mode = Get_VR500(I2CAddress, 77);
+                                    byte mode = Get_VR500(I2CAddress, 77);
                                     switch (sections[2].TrimEnd())
                                     {
                                         case "ON":
