@@ -70,13 +70,13 @@ namespace VR500_HID_GUI
                                     switch (sections[2].TrimEnd())
                                     {
                                         case "ON":
-                                            mode = (byte)(mode |= 0x20);
+                                            mode |= 0x20;
                                             Send_VR500(I2CAddress, 49, mode);
                                             MyMarshalToPF0100(49, mode);
                                             UpdateScriptLog("SW1 OMODE is ENABLED");
                                             break;
                                         case "OFF":
-                                            mode = (byte)(mode &= 0xDF);
+                                            mode &= 0xDF;
                                             Send_VR500(I2CAddress, 49, mode);
                                             MyMarshalToPF0100(49, mode);
                                             UpdateScriptLog("SW1 OMODE is DISABLED");
@@ -196,13 +196,13 @@ namespace VR500_HID_GUI
                                     switch (sections[2].TrimEnd())
                                     {
                                         case "ON":
-                                            mode = (byte)(mode |= 0x20);
+                                            mode |= 0x20;
                                             Send_VR500(I2CAddress, 56, mode);
                                             MyMarshalToPF0100(56, mode);
                                             UpdateScriptLog("SW2 OMODE is ENABLED");
                                             break;
                                         case "OFF":
-                                            mode = (byte)(mode &= 0xDF);
+                                            mode &= 0xDF;
                                             Send_VR500(I2CAddress, 56, mode);
                                             MyMarshalToPF0100(56, mode);
                                             UpdateScriptLog("SW2 OMODE is DISABLED");
@@ -242,13 +242,13 @@ namespace VR500_HID_GUI
                                     switch (sections[2].TrimEnd())
                                     {
                                         case "LOW":
-                                            configIlimit = (byte)(configIlimit |= 0x01);
+                                            configIlimit |= 0x01;
                                             Send_VR500(I2CAddress, 57, configIlimit);
                                             MyMarshalToPF0100(57, configIlimit);
                                             UpdateScriptLog("SW2 Current Limit = " + VR500_SW2.Ilimit_Text + " A");
                                             break;
                                         case "HIGH":
-                                            configIlimit = (byte)(configIlimit &= 0xFE);
+                                            configIlimit &= 0xFE;
                                             Send_VR500(I2CAddress, 57, configIlimit);
                                             MyMarshalToPF0100(57, configIlimit);
                                             UpdateScriptLog("SW2 Current Limit = " + VR500_SW2.Ilimit_Text + " A");
@@ -317,13 +317,13 @@ namespace VR500_HID_GUI
                                     switch (sections[2].TrimEnd())
                                     {
                                         case "ON":
-                                            mode = (byte)(mode |= 0x20);
+                                            mode |= 0x20;
                                             Send_VR500(I2CAddress, 63, mode);
                                             MyMarshalToPF0100(63, mode);
                                             UpdateScriptLog("SW3 OMODE is ENABLED");
                                             break;
                                         case "OFF":
-                                            mode = (byte)(mode &= 0xDF);
+                                            mode &= 0xDF;
                                             Send_VR500(I2CAddress, 63, mode);
                                             MyMarshalToPF0100(63, mode);
                                             UpdateScriptLog("SW3 OMODE is DISABLED");
@@ -333,8 +333,8 @@ namespace VR500_HID_GUI
                                 case "FSW":
                                     byte configFsw;
                                     configFsw = Get_VR500(I2CAddress, 64);
-                                    configFsw = (byte)(configFsw &= 0xF3); // CLEAR FSW Bits
-                                    configFsw = (byte)(configFsw |= Convert.ToByte(Fsw2Byte(sections[2].TrimEnd()) << 2));
+                                    configFsw &= 0xF3; // CLEAR FSW Bits
+                                    configFsw |= Convert.ToByte(Fsw2Byte(sections[2].TrimEnd()) << 2);
                                     Send_VR500(I2CAddress, 64, configFsw);
                                     MyMarshalToPF0100(64, configFsw);
                                     UpdateScriptLog("SW3 Switching Frequency = " + sections[2].TrimEnd() + " MHz");
@@ -342,8 +342,8 @@ namespace VR500_HID_GUI
                                 case "PHASE":
                                     byte configPhase;
                                     configPhase = Get_VR500(I2CAddress, 64);
-                                    configPhase = (byte)(configPhase &= 0xCF);  // Clear all PHASE bits
-                                    configPhase = (byte)(configPhase |= Convert.ToByte(Phase2Byte(sections[2].TrimEnd()) << 4));
+                                    configPhase &= 0xCF;  // Clear all PHASE bits
+                                    configPhase |= Convert.ToByte(Phase2Byte(sections[2].TrimEnd()) << 4);
                                     Send_VR500(I2CAddress, 64, configPhase);
                                     MyMarshalToPF0100(64, configPhase);
                                     UpdateScriptLog("SW3 Phase = " + sections[2].TrimEnd() + " °");
@@ -351,8 +351,8 @@ namespace VR500_HID_GUI
                                 case "DVS":
                                     byte configDvs;
                                     configDvs = Get_VR500(I2CAddress, 64);
-                                    configDvs = (byte)(configDvs &= 0x3F); // CLEAR all DVS bits
-                                    configDvs = (byte)(configDvs |= Convert.ToByte(DVS2Byte(sections[2].TrimEnd()) << 6));
+                                    configDvs &= 0x3F; // CLEAR all DVS bits
+                                    configDvs |= Convert.ToByte(DVS2Byte(sections[2].TrimEnd()) << 6);
                                     Send_VR500(I2CAddress, 64, configDvs);
                                     MyMarshalToPF0100(64, configDvs);
                                     UpdateScriptLog("SW3 DVS Speed = " + sections[2].TrimEnd() + " mV/µsec");
@@ -453,13 +453,13 @@ namespace VR500_HID_GUI
                                     switch (sections[2].TrimEnd())
                                     {
                                         case "ON":
-                                            mode = (byte)(mode |= 0x20);
+                                            mode |= 0x20;
                                             Send_VR500(I2CAddress, 77, mode);
                                             MyMarshalToPF0100(77, mode);
                                             UpdateScriptLog("SW4 OMODE is ENABLED");
                                             break;
                                         case "OFF":
-                                            mode = (byte)(mode &= 0xDF);
+                                            mode &= 0xDF;
                                             Send_VR500(I2CAddress, 77, mode);
                                             MyMarshalToPF0100(77, mode);
                                             UpdateScriptLog("SW4 OMODE is DISABLED");
@@ -478,8 +478,8 @@ namespace VR500_HID_GUI
                                 case "PHASE":
                                     byte configPhase;
                                     configPhase = Get_VR500(I2CAddress, 78);
-                                    configPhase = (byte)(configPhase &= 0xCF);  // Clear all PHASE bits
-                                    configPhase = (byte)(configPhase |= Convert.ToByte(Phase2Byte(sections[2].TrimEnd()) << 4));
+                                    configPhase &= 0xCF;  // Clear all PHASE bits
+                                    configPhase |= Convert.ToByte(Phase2Byte(sections[2].TrimEnd()) << 4);
                                     Send_VR500(I2CAddress, 78, configPhase);
                                     MyMarshalToPF0100(78, configPhase);
                                     UpdateScriptLog("SW4 Phase = " + sections[2].TrimEnd() + " °");
@@ -523,13 +523,13 @@ namespace VR500_HID_GUI
                                     switch (sections[2].TrimEnd())
                                     {
                                         case "ON":
-                                            controlEnable = (byte)(controlEnable |= 0x10);
+                                            controlEnable |= 0x10;
                                             Send_VR500(I2CAddress, 109, controlEnable);
                                             MyMarshalToPF0100(109, controlEnable);
                                             UpdateScriptLog("LDO1 Supply is Enabled");
                                             break;
                                         case "OFF":
-                                            controlEnable = (byte)(controlEnable &= 0xEF);
+                                            controlEnable &= 0xEF;
                                             Send_VR500(I2CAddress, 109, controlEnable);
                                             MyMarshalToPF0100(109, controlEnable);
                                             UpdateScriptLog("LDO1 Supply is Disabled");
@@ -542,13 +542,13 @@ namespace VR500_HID_GUI
                                     switch (sections[2].TrimEnd())
                                     {
                                         case "ON":
-                                            controlStby = (byte)(controlStby |= 0x20);
+                                            controlStby |= 0x20;
                                             Send_VR500(I2CAddress, 109, controlStby);
                                             MyMarshalToPF0100(109, controlStby);
                                             UpdateScriptLog("LDO1 Standby is Enabled");
                                             break;
                                         case "OFF":
-                                            controlStby = (byte)(controlStby &= 0xDF);
+                                            controlStby &= 0xDF;
                                             Send_VR500(I2CAddress, 109, controlStby);
                                             MyMarshalToPF0100(109, controlStby);
                                             UpdateScriptLog("LDO1 Standby is Disabled");
@@ -561,13 +561,13 @@ namespace VR500_HID_GUI
                                     switch (sections[2].TrimEnd())
                                     {
                                         case "ON":
-                                            controlLowPwr = (byte)(controlLowPwr |= 0x40);
+                                            controlLowPwr |= 0x40;
                                             Send_VR500(I2CAddress, 109, controlLowPwr);
                                             MyMarshalToPF0100(109, controlLowPwr);
                                             UpdateScriptLog("LDO1 Low Power is Enabled");
                                             break;
                                         case "OFF":
-                                            controlLowPwr = (byte)(controlLowPwr &= 0xBF);
+                                            controlLowPwr &= 0xBF;
                                             Send_VR500(I2CAddress, 109, controlLowPwr);
                                             MyMarshalToPF0100(109, controlLowPwr);
                                             UpdateScriptLog("LDO1 Low Power is Disabled");
@@ -594,13 +594,13 @@ namespace VR500_HID_GUI
                                     switch (sections[2].TrimEnd())
                                     {
                                         case "ON":
-                                            controlEnable = (byte)(controlEnable |= 0x10);
+                                            controlEnable |= 0x10;
                                             Send_VR500(I2CAddress, 110, controlEnable);
                                             MyMarshalToPF0100(110, controlEnable);
                                             UpdateScriptLog("LDO2 Supply is Enabled");
                                             break;
                                         case "OFF":
-                                            controlEnable = (byte)(controlEnable &= 0xEF);
+                                            controlEnable &= 0xEF;
                                             Send_VR500(I2CAddress, 110, controlEnable);
                                             MyMarshalToPF0100(110, controlEnable);
                                             UpdateScriptLog("LDO2 Supply is Disabled");
@@ -613,13 +613,13 @@ namespace VR500_HID_GUI
                                     switch (sections[2].TrimEnd())
                                     {
                                         case "ON":
-                                            controlStby = (byte)(controlStby |= 0x20);
+                                            controlStby |= 0x20;
                                             Send_VR500(I2CAddress, 110, controlStby);
                                             MyMarshalToPF0100(110, controlStby);
                                             UpdateScriptLog("LDO2 Standby is Enabled");
                                             break;
                                         case "OFF":
-                                            controlStby = (byte)(controlStby &= 0xDF);
+                                            controlStby &= 0xDF;
                                             Send_VR500(I2CAddress, 110, controlStby);
                                             MyMarshalToPF0100(110, controlStby);
                                             UpdateScriptLog("LDO2 Standby is Disabled");
@@ -632,13 +632,13 @@ namespace VR500_HID_GUI
                                     switch (sections[2].TrimEnd())
                                     {
                                         case "ON":
-                                            controlLowPwr = (byte)(controlLowPwr |= 0x40);
+                                            controlLowPwr |= 0x40;
                                             Send_VR500(I2CAddress, 110, controlLowPwr);
                                             MyMarshalToPF0100(110, controlLowPwr);
                                             UpdateScriptLog("LDO2 Low Power is Enabled");
                                             break;
                                         case "OFF":
-                                            controlLowPwr = (byte)(controlLowPwr &= 0xBF);
+                                            controlLowPwr &= 0xBF;
                                             Send_VR500(I2CAddress, 110, controlLowPwr);
                                             MyMarshalToPF0100(110, controlLowPwr);
                                             UpdateScriptLog("LDO2 Low Power is Disabled");
@@ -665,13 +665,13 @@ namespace VR500_HID_GUI
                                     switch (sections[2].TrimEnd())
                                     {
                                         case "ON":
-                                            controlEnable = (byte)(controlEnable |= 0x10);
+                                            controlEnable |= 0x10;
                                             Send_VR500(I2CAddress, 111, controlEnable);
                                             MyMarshalToPF0100(111, controlEnable);
                                             UpdateScriptLog("LDO3 Supply is Enabled");
                                             break;
                                         case "OFF":
-                                            controlEnable = (byte)(controlEnable &= 0xEF);
+                                            controlEnable &= 0xEF;
                                             Send_VR500(I2CAddress, 111, controlEnable);
                                             MyMarshalToPF0100(111, controlEnable);
                                             UpdateScriptLog("LDO3 Supply is Disabled");
@@ -684,13 +684,13 @@ namespace VR500_HID_GUI
                                     switch (sections[2].TrimEnd())
                                     {
                                         case "ON":
-                                            controlStby = (byte)(controlStby |= 0x20);
+                                            controlStby |= 0x20;
                                             Send_VR500(I2CAddress, 111, controlStby);
                                             MyMarshalToPF0100(111, controlStby);
                                             UpdateScriptLog("LDO3 Standby is Enabled");
                                             break;
                                         case "OFF":
-                                            controlStby = (byte)(controlStby &= 0xDF);
+                                            controlStby &= 0xDF;
                                             Send_VR500(I2CAddress, 111, controlStby);
                                             MyMarshalToPF0100(111, controlStby);
                                             UpdateScriptLog("LDO3 Standby is Disabled");
@@ -703,13 +703,13 @@ namespace VR500_HID_GUI
                                     switch (sections[2].TrimEnd())
                                     {
                                         case "ON":
-                                            controlLowPwr = (byte)(controlLowPwr |= 0x40);
+                                            controlLowPwr |= 0x40;
                                             Send_VR500(I2CAddress, 111, controlLowPwr);
                                             MyMarshalToPF0100(111, controlLowPwr);
                                             UpdateScriptLog("LDO3 Low Power is Enabled");
                                             break;
                                         case "OFF":
-                                            controlLowPwr = (byte)(controlLowPwr &= 0xBF);
+                                            controlLowPwr &= 0xBF;
                                             Send_VR500(I2CAddress, 111, controlLowPwr);
                                             MyMarshalToPF0100(111, controlLowPwr);
                                             UpdateScriptLog("LDO3 Low Power is Disabled");
@@ -736,13 +736,13 @@ namespace VR500_HID_GUI
                                     switch (sections[2].TrimEnd())
                                     {
                                         case "ON":
-                                            controlEnable = (byte)(controlEnable |= 0x10);
+                                            controlEnable |= 0x10;
                                             Send_VR500(I2CAddress, 112, controlEnable);
                                             MyMarshalToPF0100(112, controlEnable);
                                             UpdateScriptLog("LDO4 Supply is Enabled");
                                             break;
                                         case "OFF":
-                                            controlEnable = (byte)(controlEnable &= 0xEF);
+                                            controlEnable &= 0xEF;
                                             Send_VR500(I2CAddress, 112, controlEnable);
                                             MyMarshalToPF0100(112, controlEnable);
                                             UpdateScriptLog("LDO4 Supply is Disabled");
@@ -755,13 +755,13 @@ namespace VR500_HID_GUI
                                     switch (sections[2].TrimEnd())
                                     {
                                         case "ON":
-                                            controlStby = (byte)(controlStby |= 0x20);
+                                            controlStby |= 0x20;
                                             Send_VR500(I2CAddress, 112, controlStby);
                                             MyMarshalToPF0100(112, controlStby);
                                             UpdateScriptLog("LDO4 Standby is Enabled");
                                             break;
                                         case "OFF":
-                                            controlStby = (byte)(controlStby &= 0xDF);
+                                            controlStby &= 0xDF;
                                             Send_VR500(I2CAddress, 112, controlStby);
                                             MyMarshalToPF0100(112, controlStby);
                                             UpdateScriptLog("LDO4 Standby is Disabled");
@@ -774,13 +774,13 @@ namespace VR500_HID_GUI
                                     switch (sections[2].TrimEnd())
                                     {
                                         case "ON":
-                                            controlLowPwr = (byte)(controlLowPwr |= 0x40);
+                                            controlLowPwr |= 0x40;
                                             Send_VR500(I2CAddress, 112, controlLowPwr);
                                             MyMarshalToPF0100(112, controlLowPwr);
                                             UpdateScriptLog("LDO4 Low Power is Enabled");
                                             break;
                                         case "OFF":
-                                            controlLowPwr = (byte)(controlLowPwr &= 0xBF);
+                                            controlLowPwr &= 0xBF;
                                             Send_VR500(I2CAddress, 112, controlLowPwr);
                                             MyMarshalToPF0100(112, controlLowPwr);
                                             UpdateScriptLog("LDO4 Low Power is Disabled");
@@ -807,13 +807,13 @@ namespace VR500_HID_GUI
                                     switch (sections[2].TrimEnd())
                                     {
                                         case "ON":
-                                            controlEnable = (byte)(controlEnable |= 0x10);
+                                            controlEnable |= 0x10;
                                             Send_VR500(I2CAddress, 113, controlEnable);
                                             MyMarshalToPF0100(113, controlEnable);
                                             UpdateScriptLog("LDO5 Supply is Enabled");
                                             break;
                                         case "OFF":
-                                            controlEnable = (byte)(controlEnable &= 0xEF);
+                                            controlEnable &= 0xEF;
                                             Send_VR500(I2CAddress, 113, controlEnable);
                                             MyMarshalToPF0100(113, controlEnable);
                                             UpdateScriptLog("LDO5 Supply is Disabled");
@@ -826,13 +826,13 @@ namespace VR500_HID_GUI
                                     switch (sections[2].TrimEnd())
                                     {
                                         case "ON":
-                                            controlStby = (byte)(controlStby |= 0x20);
+                                            controlStby |= 0x20;
                                             Send_VR500(I2CAddress, 113, controlStby);
                                             MyMarshalToPF0100(113, controlStby);
                                             UpdateScriptLog("LDO5 Standby is Enabled");
                                             break;
                                         case "OFF":
-                                            controlStby = (byte)(controlStby &= 0xDF);
+                                            controlStby &= 0xDF;
                                             Send_VR500(I2CAddress, 113, controlStby);
                                             MyMarshalToPF0100(113, controlStby);
                                             UpdateScriptLog("LDO5 Standby is Disabled");
@@ -845,13 +845,13 @@ namespace VR500_HID_GUI
                                     switch (sections[2].TrimEnd())
                                     {
                                         case "ON":
-                                            controlLowPwr = (byte)(controlLowPwr |= 0x40);
+                                            controlLowPwr |= 0x40;
                                             Send_VR500(I2CAddress, 113, controlLowPwr);
                                             MyMarshalToPF0100(113, controlLowPwr);
                                             UpdateScriptLog("LDO5 Low Power is Enabled");
                                             break;
                                         case "OFF":
-                                            controlLowPwr = (byte)(controlLowPwr &= 0xBF);
+                                            controlLowPwr &= 0xBF;
                                             Send_VR500(I2CAddress, 113, controlLowPwr);
                                             MyMarshalToPF0100(113, controlLowPwr);
                                             UpdateScriptLog("LDO5 Low Power is Disabled");
