@@ -1357,7 +1357,7 @@ namespace VR500_HID_GUI
                                     {
                                         case "VOUT":
                                             DataDestination = 1;// 0=R3.3; 1=VUSB; 2=CL1; 3=VPGM; 5=USB_RND_CODE; 
-                                            Send_Target(16, 0, 0, 0, 0, 0); // Gets VUSB
+                                            Send_Target(CMD_MEASURE, 0, 0, 0, 0, 0); // Gets VUSB
                                             break;
                                     }
                                     break;
@@ -1366,7 +1366,7 @@ namespace VR500_HID_GUI
                                     {
                                         case "VOUT":
                                             DataDestination = 3; // 0=R3.3; 1=VUSB; 2=CL1; 3=VPGM; 5=USB_RND_CODE; 
-                                            Send_Target(16, 3, 0, 0, 0, 0); // Gets VPGM1
+                                            Send_Target(CMD_MEASURE, 3, 0, 0, 0, 0); // Gets VPGM1
                                             break;
                                     }
                                     break;
