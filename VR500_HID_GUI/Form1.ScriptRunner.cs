@@ -870,19 +870,19 @@ namespace VR500_HID_GUI
                             }
                             break;
                         case "REFOUT":
-                            byte bytREFOUT = Get_VR500(I2CAddress, 0x6A);
+                            byte bytREFOUT = Get_VR500(I2CAddress, REFOUT_REG);
                             switch (sections[1].TrimEnd())
                             {
                                 case "ON":
                                     bytREFOUT = (byte)(bytREFOUT | 0x10);
-                                    Send_VR500(I2CAddress, 0x6A, bytREFOUT);
-                                    MyMarshalToPF0100(0x6A, bytREFOUT);
+                                    Send_VR500(I2CAddress, REFOUT_REG, bytREFOUT);
+                                    MyMarshalToPF0100(REFOUT_REG, bytREFOUT);
                                     UpdateScriptLog("REFOUT is ENABLED");
                                     break;
                                 case "OFF":
                                     bytREFOUT = (byte)(bytREFOUT & 0xEF);
-                                    Send_VR500(I2CAddress, 0x6A, bytREFOUT);
-                                    MyMarshalToPF0100(0x6A, bytREFOUT);
+                                    Send_VR500(I2CAddress, REFOUT_REG, bytREFOUT);
+                                    MyMarshalToPF0100(REFOUT_REG, bytREFOUT);
                                     UpdateScriptLog("REFOUT is DISABLED");
                                     break;
                             }
@@ -1345,7 +1345,7 @@ namespace VR500_HID_GUI
                                     switch (sections[2].TrimEnd())
                                     {
                                         case "ENABLE":
-                                            UpdateScriptLog("REFOUT Vout = " + VGENenable(Get_VR500(I2CAddress, 0x6A)));
+                                            UpdateScriptLog("REFOUT Vout = " + VGENenable(Get_VR500(I2CAddress, REFOUT_REG)));
                                             break;
                                         case "OTP_SEQUENCE":
                                             UpdateScriptLog("REFOUT OTP Sequence = " + Get_VR500_OTP(I2CAddress, 0xC4));
@@ -1444,50 +1444,50 @@ namespace VR500_HID_GUI
                                     switch (sections[2].TrimEnd())
                                     {
                                         case "110_DEGREES":
-                                            if ((Get_VR500(I2CAddress, 0x05) & 0x04) > 0)
+                                            if ((Get_VR500(I2CAddress, INT0_REG) & 0x04) > 0)
                                                 UpdateScriptLog("INT0_110_DEGREES = TRUE");
                                             else
                                                 UpdateScriptLog("INT0_110_DEGREES = FALSE");
                                             break;
                                         case "120_DEGREES":
-                                            if ((Get_VR500(I2CAddress, 0x05) & 0x08) > 0)
+                                            if ((Get_VR500(I2CAddress, INT0_REG) & 0x08) > 0)
                                                 UpdateScriptLog("INT0_120_DEGREES = TRUE");
                                             else
                                                 UpdateScriptLog("INT0_120_DEGREES = FALSE");
                                             break;
                                         case "125_DEGREES":
-                                            if ((Get_VR500(I2CAddress, 0x05) & 0x10) > 0)
+                                            if ((Get_VR500(I2CAddress, INT0_REG) & 0x10) > 0)
                                                 UpdateScriptLog("INT0_125_DEGREES = TRUE");
                                             else
                                                 UpdateScriptLog("INT0_125_DEGREES = FALSE");
                                             break;
                                         case "130_DEGREES":
-                                            if ((Get_VR500(I2CAddress, 0x05) & 0x20) > 0)
+                                            if ((Get_VR500(I2CAddress, INT0_REG) & 0x20) > 0)
                                                 UpdateScriptLog("INT0_130_DEGREES = TRUE");
                                             else
                                                 UpdateScriptLog("INT0_130_DEGREES = FALSE");
                                             break;
 
                                         case "SW1_OVERCURRENT":
-                                            if ((Get_VR500(I2CAddress, 0x08) & 0x04) > 0)
+                                            if ((Get_VR500(I2CAddress, INT1_REG) & 0x04) > 0)
                                                 UpdateScriptLog("INT1_SW1_OVERCURRENT = TRUE");
                                             else
                                                 UpdateScriptLog("INT1_SW1_OVERCURRENT = FALSE");
                                             break;
                                         case "SW2_OVERCURRENT":
-                                            if ((Get_VR500(I2CAddress, 0x08) & 0x08) > 0)
+                                            if ((Get_VR500(I2CAddress, INT1_REG) & 0x08) > 0)
                                                 UpdateScriptLog("INT1_SW2_OVERCURRENT = TRUE");
                                             else
                                                 UpdateScriptLog("INT1_SW2_OVERCURRENT = FALSE");
                                             break;
                                         case "SW3_OVERCURRENT":
-                                            if ((Get_VR500(I2CAddress, 0x08) & 0x10) > 0)
+                                            if ((Get_VR500(I2CAddress, INT1_REG) & 0x10) > 0)
                                                 UpdateScriptLog("INT1_SW3_OVERCURRENT = TRUE");
                                             else
                                                 UpdateScriptLog("INT1_SW3_OVERCURRENT = FALSE");
                                             break;
                                         case "SW4_OVERCURRENT":
-                                            if ((Get_VR500(I2CAddress, 0x08) & 0x40) > 0)
+                                            if ((Get_VR500(I2CAddress, INT1_REG) & 0x40) > 0)
                                                 UpdateScriptLog("INT1_SW4_OVERCURRENT = TRUE");
                                             else
                                                 UpdateScriptLog("INT1_SW4_OVERCURRENT = FALSE");
@@ -1495,31 +1495,31 @@ namespace VR500_HID_GUI
 
 
                                         case "LDO1_OVERCURRENT":
-                                            if ((Get_VR500(I2CAddress, 0x11) & 0x02) > 0)
+                                            if ((Get_VR500(I2CAddress, INT4_REG) & 0x02) > 0)
                                                 UpdateScriptLog("INT4_LDO1_OVERCURRENT = TRUE");
                                             else
                                                 UpdateScriptLog("INT4_LDO1_OVERCURRENT = FALSE");
                                             break;
                                         case "LDO2_OVERCURRENT":
-                                            if ((Get_VR500(I2CAddress, 0x11) & 0x04) > 0)
+                                            if ((Get_VR500(I2CAddress, INT4_REG) & 0x04) > 0)
                                                 UpdateScriptLog("INT4_LDO2_OVERCURRENT = TRUE");
                                             else
                                                 UpdateScriptLog("INT4_LDO2_OVERCURRENT = FALSE");
                                             break;
                                         case "LDO3_OVERCURRENT":
-                                            if ((Get_VR500(I2CAddress, 0x11) & 0x08) > 0)
+                                            if ((Get_VR500(I2CAddress, INT4_REG) & 0x08) > 0)
                                                 UpdateScriptLog("INT4_LDO3_OVERCURRENT = TRUE");
                                             else
                                                 UpdateScriptLog("INT4_LDO3_OVERCURRENT = FALSE");
                                             break;
                                         case "LDO4_OVERCURRENT":
-                                            if ((Get_VR500(I2CAddress, 0x11) & 0x10) > 0)
+                                            if ((Get_VR500(I2CAddress, INT4_REG) & 0x10) > 0)
                                                 UpdateScriptLog("INT4_LDO4_OVERCURRENT = TRUE");
                                             else
                                                 UpdateScriptLog("INT4_LDO4_OVERCURRENT = FALSE");
                                             break;
                                         case "LDO5_OVERCURRENT":
-                                            if ((Get_VR500(I2CAddress, 0x11) & 0x20) > 0)
+                                            if ((Get_VR500(I2CAddress, INT4_REG) & 0x20) > 0)
                                                 UpdateScriptLog("INT4_LDO5_OVERCURRENT = TRUE");
                                             else
                                                 UpdateScriptLog("INT4_LDO5_OVERCURRENT = FALSE");
@@ -1724,7 +1724,7 @@ namespace VR500_HID_GUI
                                     switch (sections[2].TrimEnd())
                                     {
                                         case "110_DEGREES":
-                                            if ((Get_VR500(I2CAddress, 0x05) & 0x04) > 0)
+                                            if ((Get_VR500(I2CAddress, INT0_REG) & 0x04) > 0)
                                                 TEST_RESULT_BOOLEAN = true;
                                             else
                                                 TEST_RESULT_BOOLEAN = false;
@@ -1745,7 +1745,7 @@ namespace VR500_HID_GUI
                                             {scriptAborted = true;}} // Check for script aborting on a FAILED Parametric test
                                             break;
                                         case "120_DEGREES":
-                                            if ((Get_VR500(I2CAddress, 0x05) & 0x08) > 0)
+                                            if ((Get_VR500(I2CAddress, INT0_REG) & 0x08) > 0)
                                                 TEST_RESULT_BOOLEAN = true;
                                             else
                                                 TEST_RESULT_BOOLEAN = false;
@@ -1766,7 +1766,7 @@ namespace VR500_HID_GUI
                                             {scriptAborted = true;}} // Check for script aborting on a FAILED Parametric test
                                             break;
                                         case "125_DEGREES":
-                                            if ((Get_VR500(I2CAddress, 0x05) & 0x10) > 0)
+                                            if ((Get_VR500(I2CAddress, INT0_REG) & 0x10) > 0)
                                                 TEST_RESULT_BOOLEAN = true;
                                             else
                                                 TEST_RESULT_BOOLEAN = false;
@@ -1787,7 +1787,7 @@ namespace VR500_HID_GUI
                                             {scriptAborted = true;}} // Check for script aborting on a FAILED Parametric test
                                             break;
                                         case "130_DEGREES":
-                                            if ((Get_VR500(I2CAddress, 0x05) & 0x20) > 0)
+                                            if ((Get_VR500(I2CAddress, INT0_REG) & 0x20) > 0)
                                                 TEST_RESULT_BOOLEAN = true;
                                             else
                                                 TEST_RESULT_BOOLEAN = false;
@@ -1810,7 +1810,7 @@ namespace VR500_HID_GUI
 
 
                                         case "SW1_OVERCURRENT":
-                                            if ((Get_VR500(I2CAddress, 0x08) & 0x04) > 0)
+                                            if ((Get_VR500(I2CAddress, INT1_REG) & 0x04) > 0)
                                                 TEST_RESULT_BOOLEAN = true;
                                             else
                                                 TEST_RESULT_BOOLEAN = false;
@@ -1831,7 +1831,7 @@ namespace VR500_HID_GUI
                                             {scriptAborted = true;}} // Check for script aborting on a FAILED Parametric test
                                             break;
                                         case "SW2_OVERCURRENT":
-                                            if ((Get_VR500(I2CAddress, 0x08) & 0x08) > 0)
+                                            if ((Get_VR500(I2CAddress, INT1_REG) & 0x08) > 0)
                                                 TEST_RESULT_BOOLEAN = true;
                                             else
                                                 TEST_RESULT_BOOLEAN = false;
@@ -1852,7 +1852,7 @@ namespace VR500_HID_GUI
                                             {scriptAborted = true;}} // Check for script aborting on a FAILED Parametric test
                                             break;
                                         case "SW3_OVERCURRENT":
-                                            if ((Get_VR500(I2CAddress, 0x08) & 0x10) > 0)
+                                            if ((Get_VR500(I2CAddress, INT1_REG) & 0x10) > 0)
                                                 TEST_RESULT_BOOLEAN = true;
                                             else
                                                 TEST_RESULT_BOOLEAN = false;
@@ -1873,7 +1873,7 @@ namespace VR500_HID_GUI
                                             {scriptAborted = true;}} // Check for script aborting on a FAILED Parametric test
                                             break;
                                         case "SW4_OVERCURRENT":
-                                            if ((Get_VR500(I2CAddress, 0x08) & 0x40) > 0)
+                                            if ((Get_VR500(I2CAddress, INT1_REG) & 0x40) > 0)
                                                 TEST_RESULT_BOOLEAN = true;
                                             else
                                                 TEST_RESULT_BOOLEAN = false;
@@ -1896,7 +1896,7 @@ namespace VR500_HID_GUI
 
 
                                         case "LDO1_OVERCURRENT":
-                                            if ((Get_VR500(I2CAddress, 0x11) & 0x02) > 0)
+                                            if ((Get_VR500(I2CAddress, INT4_REG) & 0x02) > 0)
                                                 TEST_RESULT_BOOLEAN = true;
                                             else
                                                 TEST_RESULT_BOOLEAN = false;
@@ -1917,7 +1917,7 @@ namespace VR500_HID_GUI
                                             {scriptAborted = true;}} // Check for script aborting on a FAILED Parametric test
                                             break;
                                         case "LDO2_OVERCURRENT":
-                                            if ((Get_VR500(I2CAddress, 0x11) & 0x04) > 0)
+                                            if ((Get_VR500(I2CAddress, INT4_REG) & 0x04) > 0)
                                                 TEST_RESULT_BOOLEAN = true;
                                             else
                                                 TEST_RESULT_BOOLEAN = false;
@@ -1938,7 +1938,7 @@ namespace VR500_HID_GUI
                                             {scriptAborted = true;}} // Check for script aborting on a FAILED Parametric test
                                             break;
                                         case "LDO3_OVERCURRENT":
-                                            if ((Get_VR500(I2CAddress, 0x11) & 0x08) > 0)
+                                            if ((Get_VR500(I2CAddress, INT4_REG) & 0x08) > 0)
                                                 TEST_RESULT_BOOLEAN = true;
                                             else
                                                 TEST_RESULT_BOOLEAN = false;
@@ -1959,7 +1959,7 @@ namespace VR500_HID_GUI
                                             {scriptAborted = true;}} // Check for script aborting on a FAILED Parametric test
                                             break;
                                         case "LDO4_OVERCURRENT":
-                                            if ((Get_VR500(I2CAddress, 0x11) & 0x10) > 0)
+                                            if ((Get_VR500(I2CAddress, INT4_REG) & 0x10) > 0)
                                                 TEST_RESULT_BOOLEAN = true;
                                             else
                                                 TEST_RESULT_BOOLEAN = false;
@@ -1980,7 +1980,7 @@ namespace VR500_HID_GUI
                                             {scriptAborted = true;}} // Check for script aborting on a FAILED Parametric test
                                             break;
                                         case "LDO5_OVERCURRENT":
-                                            if ((Get_VR500(I2CAddress, 0x11) & 0x20) > 0)
+                                            if ((Get_VR500(I2CAddress, INT4_REG) & 0x20) > 0)
                                                 TEST_RESULT_BOOLEAN = true;
                                             else
                                                 TEST_RESULT_BOOLEAN = false;
