@@ -134,21 +134,21 @@ namespace VR500_HID_GUI
         void ReadSwitcher(VR500_FUNCTIONAL_SWREG panel)
         {
             int n = Array.IndexOf(Switchers, panel);
-            int volts = n;
+            int voltageSupply = n;
             if (panel == VR500_SW4)
             {
                 panel.VTT_Mode = (Get_VR500_OTP(I2CAddress, SW4_OTP_CONFIG) & 0x10) > 0;
                 // In VTT mode SW4 tracks SW3 at half its voltage: the VTT tables decode SW3's bytes
-                if (panel.VTT_Mode) volts = 2;
+                if (panel.VTT_Mode) voltageSupply = 2;
             }
             byte range = 0;
             if (panel != VR500_SW1)
             {
-                range = (byte)(Get_VR500_OTP(I2CAddress, SW_OTP[volts]) & 0x40);
+                range = (byte)(Get_VR500_OTP(I2CAddress, SW_OTP[voltageSupply]) & 0x40);
                 panel.Voltage_Range = range > 0;
             }
             for (int i = 0; i < 3; i++)
-                panel.Register_Write((byte)(SW_REG[n] + i), (byte)((Get_VR500(I2CAddress, (byte)(SW_REG[volts] + i)) & 0xBF) | range));
+                panel.Register_Write((byte)(SW_REG[n] + i), (byte)((Get_VR500(I2CAddress, (byte)(SW_REG[voltageSupply] + i)) & 0xBF) | range));
             for (int i = 3; i < 5; i++)
                 panel.Register_Write((byte)(SW_REG[n] + i), Get_VR500(I2CAddress, (byte)(SW_REG[n] + i)));
             panel.Register_Write(SW_PWRSEG[n], Get_VR500_Page(I2CAddress, 2, SW_PWRSEG[n]));
